@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Android.Graphics;
+
+
+namespace com.humid.Droid
+{
+    class CustomButtonRenderer : ButtonRenderer
+    {
+    }
+}
