@@ -6,6 +6,8 @@ using Android.Bluetooth;
 
 using Com.Soltalin.Nurapi;
 
+[assembly: Xamarin.Forms.Dependency(typeof(com.humid.Droid.Api.Connection))]
+
 namespace com.humid.Droid.Api
 {
     [global::Android.Runtime.Preserve(AllMembers = true)]
@@ -193,6 +195,11 @@ namespace com.humid.Droid.Api
                             lock (tagManager)
                             {
                                 tag.Timestamp = (UInt32) ( DateTime.UtcNow.Subtract(new System.DateTime(1970, 1, 1))).TotalSeconds;
+                                GPSManager gps = GPSManager.GetInstance();
+                                tag.Lat = gps.Lat;
+                                tag.Lon = gps.Lon;
+                                tag.Accuracy = gps.GPSAccuracy;
+                                tag.AddLocation(gps.Lat, gps.Lon, tag.Rssi, gps.AgeInSeconds, gps.GPSAccuracy);
                                 tagManager.AddTag(tag);
                             }
 

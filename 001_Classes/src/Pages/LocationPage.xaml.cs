@@ -6,7 +6,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Globalization;
 
-using App.Resources;
 
 namespace com.humid
 {
@@ -81,6 +80,7 @@ namespace com.humid
 
 
             List<SensorGPSLocation> arealist = await App.DatabaseSensorGPSLocation.GetAllItemsForLocation(locationId);
+            tagstore.GPSlocatedTags.Clear();
             if (arealist != null)
             {
                 if (App.CurrentMode != 4 && App.CurrentMode != 5)
@@ -98,6 +98,7 @@ namespace com.humid
                     // Areakoordinate: Durchschnitt laden.
                     tag.AccuracyAverage2 = float.Parse(arealist[i].Accuracy, CultureInfo.CurrentCulture.NumberFormat);
                     tag.Accuracy = float.Parse(arealist[i].Accuracy, CultureInfo.CurrentCulture.NumberFormat);
+                    tagstore.GPSlocatedTags.Add(tag);
 
                     if (App.CurrentMode != 4)
                     {

@@ -82,42 +82,65 @@ namespace Com.Soltalin.Nurapi {
 		static IntPtr id_setPowerOffset_I;
 		static Delegate cb_getReaderInfo;
 		static IntPtr id_getReaderInfo;
+#if NURAPI_REPEAT
 		static Delegate cb_getReflectedPower;
+#endif
 		static IntPtr id_getReflectedPower;
+#if NURAPI_REPEAT
 		static Delegate cb_getReflectedPowerF;
+#endif
 		static IntPtr id_getReflectedPowerF;
+#if NURAPI_REPEAT
 		static Delegate cb_getRegionInfo;
+#endif
 		static IntPtr id_getRegionInfo;
+#if NURAPI_REPEAT
 		static Delegate cb_getSensors;
+#endif
 		static IntPtr id_getSensors;
+#if NURAPI_REPEAT
 		static Delegate cb_getSetupAntennaMask;
 		static Delegate cb_setSetupAntennaMask_I;
+#endif
 		static IntPtr id_getSetupAntennaMask;
 		static IntPtr id_setSetupAntennaMask_I;
+#if NURAPI_REPEAT
 		static Delegate cb_getSetupAntennaMaskEx;
 		static Delegate cb_setSetupAntennaMaskEx_I;
+#endif
 		static IntPtr id_getSetupAntennaMaskEx;
 		static IntPtr id_setSetupAntennaMaskEx_I;
+#if NURAPI_REPEAT
 		static Delegate cb_getSetupAutoPeriod;
 		static Delegate cb_setSetupAutoPeriod_I;
+#endif
 		static IntPtr id_getSetupAutoPeriod;
 		static IntPtr id_setSetupAutoPeriod_I;
+#if NURAPI_REPEAT
 		static Delegate cb_getSetupAutotune;
 		static Delegate cb_setSetupAutotune_Lcom_soltalin_nurapi_AutotuneSetup_;
+#endif
 		static IntPtr id_getSetupAutotune;
 		static IntPtr id_setSetupAutotune_Lcom_soltalin_nurapi_AutotuneSetup_;
+#if NURAPI_REPEAT
 		static Delegate cb_getSetupInventoryEpcLength;
 		static Delegate cb_setSetupInventoryEpcLength_I;
+#endif
 		static IntPtr id_getSetupInventoryEpcLength;
 		static IntPtr id_setSetupInventoryEpcLength_I;
+#if NURAPI_REPEAT
 		static Delegate cb_getSetupInventoryQ;
 		static Delegate cb_setSetupInventoryQ_I;
+#endif
 		static IntPtr id_getSetupInventoryQ;
 		static IntPtr id_setSetupInventoryQ_I;
+#if NURAPI_REPEAT
 		static Delegate cb_getSetupInventoryRounds;
 		static Delegate cb_setSetupInventoryRounds_I;
+#endif
 		static IntPtr id_getSetupInventoryRounds;
 		static IntPtr id_setSetupInventoryRounds_I;
+#if NURAPI_REPEAT
 		static Delegate cb_getSetupInventoryRssiFilter;
 		static Delegate cb_setSetupInventoryRssiFilter_Lcom_soltalin_nurapi_RssiFilter_;
 		static IntPtr id_getSetupInventoryRssiFilter;
@@ -158,6 +181,7 @@ namespace Com.Soltalin.Nurapi {
 		static Delegate cb_setSetupReadTimeout_I;
 		static IntPtr id_getSetupReadTimeout;
 		static IntPtr id_setSetupReadTimeout_I;
+#endif
 		static Delegate cb_getSetupRegionId;
 		static Delegate cb_setSetupRegionId_I;
 		static IntPtr id_getSetupRegionId;
@@ -194,35 +218,55 @@ namespace Com.Soltalin.Nurapi {
 		static Delegate cb_setSetupWriteTimeout_I;
 		static IntPtr id_getSetupWriteTimeout;
 		static IntPtr id_setSetupWriteTimeout_I;
+#if NURAPI_REPEAT
 		static Delegate cb_getStorage;
+#endif
 		static IntPtr id_getStorage;
+#if NURAPI_REPEAT
 		static Delegate cb_getSystemInfo;
+#endif
 		static IntPtr id_getSystemInfo;
+#if NURAPI_REPEAT
 		static Delegate cb_getTTScanUntilNewTagsCount;
 		static Delegate cb_setTTScanUntilNewTagsCount_I;
+#endif
 		static IntPtr id_getTTScanUntilNewTagsCount;
 		static IntPtr id_setTTScanUntilNewTagsCount_I;
+#if NURAPI_REPEAT
 		static Delegate cb_getTitle;
+#endif
 		static IntPtr id_getTitle;
+#if NURAPI_REPEAT
 		static Delegate cb_getTransport;
 		static Delegate cb_setTransport_Lcom_soltalin_nurapi_NurApiTransport_;
+#endif
 		static IntPtr id_getTransport;
 		static IntPtr id_setTransport_Lcom_soltalin_nurapi_NurApiTransport_;
+#if NURAPI_REPEAT
 		static Delegate cb_getUiThreadRunner;
 		static Delegate cb_setUiThreadRunner_Lcom_soltalin_nurapi_NurApiUiThreadRunner_;
+#endif
 		static IntPtr id_getUiThreadRunner;
 		static IntPtr id_setUiThreadRunner_Lcom_soltalin_nurapi_NurApiUiThreadRunner_;
+#if NURAPI_REPEAT
 		static Delegate cb_getVersions;
+#endif
 		static IntPtr id_getVersions;
 		static IntPtr id_AES128_CBCDecrypt_arrayBarrayBarrayB;
 		static IntPtr id_AES128_CBCEncrypt_arrayBarrayBarrayB;
 		static IntPtr id_AES128_ECBDecrypt_arrayBarrayB;
 		static IntPtr id_AES128_ECBEncrypt_arrayBarrayB;
+#if NURAPI_REPEAT
 		static Delegate cb_DLog_Ljava_lang_String_;
+#endif
 		static IntPtr id_DLog_Ljava_lang_String_;
+#if NURAPI_REPEAT
 		static Delegate cb_ELog_Ljava_lang_String_;
+#endif
 		static IntPtr id_ELog_Ljava_lang_String_;
+#if NURAPI_REPEAT
 		static Delegate cb_Log_ILjava_lang_String_;
+#endif
 		static IntPtr id_Log_ILjava_lang_String_;
 		static Delegate cb_ULog_Ljava_lang_String_;
 		static IntPtr id_ULog_Ljava_lang_String_;
@@ -435,6 +479,7 @@ namespace Com.Soltalin.Nurapi {
 		static Delegate cb_moduleRestart;
 		static IntPtr id_moduleRestart;
 		static Delegate cb_monza4QtRead_IIIIarrayB;
+#if NURAPI_REPEAT
 		static IntPtr id_monza4QtRead_IIIIarrayB;
 		static Delegate cb_monza4QtWrite_IZZIIIarrayB;
 		static IntPtr id_monza4QtWrite_IZZIIIarrayB;
@@ -461,6 +506,7 @@ namespace Com.Soltalin.Nurapi {
 		static Delegate cb_programApplication_arrayBI;
 		static IntPtr id_programApplication_arrayBI;
 		static Delegate cb_programApplicationFile_Ljava_lang_String_;
+#endif
 		static IntPtr id_programApplicationFile_Ljava_lang_String_;
 		static Delegate cb_programBootLoader_arrayBI;
 		static IntPtr id_programBootLoader_arrayBI;
@@ -508,7 +554,9 @@ namespace Com.Soltalin.Nurapi {
 		static IntPtr id_scanChannel_I;
 		static Delegate cb_scanChannels;
 		static IntPtr id_scanChannels;
+#if NURAPI_REPEAT
 		static Delegate cb_scanSingleTag;
+#endif
 		static IntPtr id_scanSingleTag;
 		static Delegate cb_scanSingleTag_I;
 		static IntPtr id_scanSingleTag_I;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Scanner;
 using Plugin.CurrentActivity;
 using Xamarin.Forms.Maps;
 

@@ -570,7 +570,7 @@ namespace com.humid
 
 		public override bool Equals(object b)
 		{
-			if ((this == null) || (b == null))
+			if (((object)this == null) || (b == null))
 				return Object.Equals(this, b); // true if both this and b are null.
 
 			SensorTag temp = b as SensorTag;

@@ -7,8 +7,10 @@ using Java.Nio;
 
 namespace Com.Soltalin.Nurapi
 {
+#if NURAPI_REPEAT
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.soltalin.nurapi']/class[@name='NurApi']"
 	[global::Android.Runtime.Register ("com/soltalin/nurapi/NurApi", DoNotGenerateAcw=true)]
+#endif
 	public partial class NurApi : global::Java.Lang.Object
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.soltalin.nurapi']/class[@name='NurApi']/method[@name='getStorage' and count(parameter)=0]"

@@ -1,17 +1,22 @@
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+#if APP_REPEAT
 using Humid.Classes;
 using Scanner.Classes;
+#endif
 using UsingResxLocalization;
 
 namespace com.humid
 {
+#if APP_REPEAT
     [XamlCompilation(XamlCompilationOptions.Compile)]
+#endif
     public partial class LocationPage : ContentPage
     {
         static readonly Color ButtonColor = Color.FromHex("#A9C600");
 
+#if APP_REPEAT
         public LocationPage()
         {
             InitializeComponent();
@@ -19,6 +24,11 @@ namespace com.humid
             ConnectionLabel.Text = SensorReception.IsConnected ? Humid.App.Trans.GetLabel("BackgroundTransferActive") : Humid.App.Trans.GetLabel("NoBackgroundTransfer");
             RecordLabel.Text = SensorReception.IsRecording ? Humid.App.Trans.GetLabel("Action_StopRecording") : Humid.App.Trans.GetLabel("Action_StartRecording");
         }
+#endif
+
+        Label ConnectionLabel;
+        Button RecordLabel;
+        StackLayout layout;
 
         void InitializeComponent()
         {
@@ -129,6 +139,8 @@ namespace com.humid
             displayDialog.Children.Add(new StackLayout { IsVisible = IsIOS });
             displayDialog.Children.Add(CreateButton(Translate("LocationPageChecks"), Handle_Clicked_Check));
             displayDialog.Children.Add(CreateButton(Translate("LocationPageSensorListButton"), Handle_Clicked_SensorList));
+            displayDialog.Children.Add(CreateButton("List", Handle_Clicked_List));
+            displayDialog.Children.Add(CreateButton("Plan", Handle_Clicked_Plan));
             displayDialog.Children.Add(new StackLayout { IsVisible = IsIOS });
             layout.Children.Add(displayDialog);
 
@@ -271,6 +283,7 @@ namespace com.humid
             return button;
         }
 
+#if APP_REPEAT
         void Info_Activated(object sender, System.EventArgs e)
         {
             Navigation.PushModalAsync(new InfoPage());
@@ -313,6 +326,6 @@ namespace com.humid
         {
             Navigation.PushModalAsync(new SensorListPage());
         }
-
+#endif
     }
 }

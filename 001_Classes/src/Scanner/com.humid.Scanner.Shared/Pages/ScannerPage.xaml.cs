@@ -21,7 +21,7 @@ using CoreFoundation;
 
 namespace com.humid
 {
-    [Preserve(AllMembers = true)]
+    [Foundation.Preserve(AllMembers = true)]
     public partial class ScannerPage : ContentPage,IRfidConnectionListener
     {
         private bool IsStarted { get; set; }
@@ -244,6 +244,7 @@ namespace com.humid
                 {
                 }
                 StartScanBtn.Text = translate.GetText("ScannerButtonScanAgain");
+                ShareButton.IsVisible = true;
                 Console.WriteLine("Stopping scanner");
                 ScanImg.Source = ImageSource.FromFile("scan_off");
                 ResetWetOrDryDisplay();
@@ -456,6 +457,7 @@ namespace com.humid
                                 gpsManager.AgeInSeconds,
                                 (float)gpsManager.GPSAccuracy);
                 newTag.Timestamp = tagManager.Tags[iteratorGPSlocatedTags].Timestamp;
+                newTag.wetness = tagManager.Tags[iteratorGPSlocatedTags].wetness;
 
                 newTag.Lat = gpsManager.Lat;
                 newTag.Lon = gpsManager.Lon;

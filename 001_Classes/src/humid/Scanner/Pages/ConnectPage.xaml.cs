@@ -1,5 +1,4 @@
 using UsingResxLocalization;
-using Scanner;
 using System;
 using System.Threading;
 using Xamarin.Forms;

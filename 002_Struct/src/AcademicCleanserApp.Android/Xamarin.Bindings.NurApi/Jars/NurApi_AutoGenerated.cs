@@ -2,8 +2,10 @@ using System;
 using Android.Runtime;
 
 namespace Com.Soltalin.Nurapi {
+#if NURAPI_REPEAT
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.soltalin.nurapi']/class[@name='NurApi']"
 	[global::Android.Runtime.Register ("com/soltalin/nurapi/NurApi", DoNotGenerateAcw=true)]
+#endif
 	public partial class NurApi : global::Java.Lang.Object {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.soltalin.nurapi']/class[@name='NurApi']/method[@name='writeTag' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='byte[]']]"
 		[global::Android.Runtime.Register ("writeTag", "(III[B)V", "GetWriteTag_IIIarrayBHandler")]

@@ -5,7 +5,9 @@ using Java.Util;
 
 namespace Com.Soltalin.Nurapi
 {
+#if NURAPI_REPEAT
 	[global::Android.Runtime.Register ("com/soltalin/nurapi/NurApi", DoNotGenerateAcw=true)]
+#endif
 	public partial class NurApi : global::Java.Lang.Object {
 
 		static void n_SetSetupReadTimeout_I (IntPtr jnienv, IntPtr native__this, int timeout)
@@ -14,6 +16,7 @@ namespace Com.Soltalin.Nurapi
 			__this.SetupReadTimeout = timeout;
 		}
 
+#if NURAPI_REPEAT
 		public virtual unsafe int SetupReadTimeout
 		{
 			[global::Android.Runtime.Register("getSetupReadTimeout", "()I", "GetGetSetupReadTimeoutHandler")]
@@ -39,6 +42,7 @@ namespace Com.Soltalin.Nurapi
 					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSetupReadTimeout", "(I)V"), __args);
 			}
 		}
+#endif
 
 		public virtual unsafe int SetupRegionId
 		{

@@ -3,8 +3,10 @@ using Android.Runtime;
 
 namespace Com.Soltalin.Nurapi
 {
+#if NURAPI_REPEAT
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.soltalin.nurapi']/class[@name='NurApi']"
 	[global::Android.Runtime.Register ("com/soltalin/nurapi/NurApi", DoNotGenerateAcw=true)]
+#endif
 	public partial class NurApi : global::Java.Lang.Object {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.soltalin.nurapi']/class[@name='NurApi']/method[@name='getReaderInfo' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("getReaderInfo", "()Lcom/soltalin/nurapi/NurRespReaderInfo;", "GetGetReaderInfoHandler")]

@@ -3,7 +3,9 @@ using Android.Runtime;
 
 namespace Com.Soltalin.Nurapi {
 
+#if NURAPI_REPEAT
 	[global::Android.Runtime.Register ("com/soltalin/nurapi/NurApi", DoNotGenerateAcw=true)]
+#endif
 	public partial class NurApi : global::Java.Lang.Object {
 
 		static IntPtr id_getSetupInventoryRssiFilter;

@@ -1,0 +1,12 @@
+using Xamarin.Forms;
+
+namespace com.humid
+{
+    public partial class GridPage : ContentPage
+    {
+        public GridPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for Xamarin.Android's Mono.Android.dll: Android.Content.Context.
+using System;
+using Android.Runtime;
+
+namespace Android.Content
+{
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public abstract class Context : Java.Lang.Object
+	{
+		protected Context ()
+		{
+		}
+
+		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,358 @@
+// Stands in for Xamarin.Forms' pages, navigation and Application (Xamarin.Forms.Core): Page (Title,
+// ToolbarItems, OnAppearing/OnDisappearing, DisplayAlert through MessagingCenter as Forms does), ContentPage,
+// NavigationPage with INavigation (push/pop/remove; the page shown gets OnAppearing, the page hidden
+// OnDisappearing), the modal stack, and Application (Current, MainPage, Resources, OnStart/OnSleep/OnResume).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Xamarin.Forms.Internals;
+
+namespace Xamarin.Forms
+{
+    public interface INavigation
+    {
+        IReadOnlyList<Page> NavigationStack { get; }
+        IReadOnlyList<Page> ModalStack { get; }
+        void InsertPageBefore(Page page, Page before);
+        Task<Page> PopAsync();
+        Task<Page> PopAsync(bool animated);
+        Task<Page> PopModalAsync();
+        Task<Page> PopModalAsync(bool animated);
+        Task PopToRootAsync();
+        Task PopToRootAsync(bool animated);
+        Task PushAsync(Page page);
+        Task PushAsync(Page page, bool animated);
+        Task PushModalAsync(Page page);
+        Task PushModalAsync(Page page, bool animated);
+        void RemovePage(Page page);
+    }
+
+    public class Page : VisualElement
+    {
+        public const string AlertSignalName = "Xamarin.SendAlert";
+        public const string ActionSheetSignalName = "Xamarin.ShowActionSheet";
+        public const string BusySetSignalName = "Xamarin.BusySet";
+
+        public static readonly BindableProperty TitleProperty = BindableProperty.Create(nameof(Title), typeof(string), typeof(Page));
+
+        readonly ElementCollection<ToolbarItem> toolbarItems;
+        bool hasAppeared;
+
+        public Page() { toolbarItems = new ElementCollection<ToolbarItem>(this); }
+
+        public string Title { get => (string)GetValue(TitleProperty); set => SetValue(TitleProperty, value); }
+        public IList<ToolbarItem> ToolbarItems => toolbarItems;
+        public FileImageSource Icon { get; set; }
+        public string BackgroundImage { get; set; }
+        public Thickness Padding { get; set; }
+        public bool IsBusy { get; set; }
+
+        // True while the page is on screen (between SendAppearing and SendDisappearing).
+        public bool HasAppeared => hasAppeared;
+
+        public event EventHandler Appearing;
+        public event EventHandler Disappearing;
+
+        protected virtual void OnAppearing() { }
+        protected virtual void OnDisappearing() { }
+        protected virtual bool OnBackButtonPressed() => false;
+
+        public virtual void SendAppearing()
+        {
+            if (hasAppeared) return;
+            hasAppeared = true;
+            OnAppearing();
+            Appearing?.Invoke(this, EventArgs.Empty);
+        }
+
+        public virtual void SendDisappearing()
+        {
+            if (!hasAppeared) return;
+            hasAppeared = false;
+            OnDisappearing();
+            Disappearing?.Invoke(this, EventArgs.Empty);
+        }
+
+        // The hardware back button; true when the page handled it.
+        public bool SendBackButtonPressed() => OnBackButtonPressed();
+
+        public Task DisplayAlert(string title, string message, string cancel) => DisplayAlert(title, message, null, cancel);
+
+        public Task<bool> DisplayAlert(string title, string message, string accept, string cancel)
+        {
+            var args = new AlertArguments(title, message, accept, cancel);
+            MessagingCenter.Send<Page, AlertArguments>(this, AlertSignalName, args);
+            return args.Result.Task;
+        }
+    }
+
+    [ContentProperty("Content")]
+    public class ContentPage : Page
+    {
+        public static readonly BindableProperty ContentProperty = BindableProperty.Create(nameof(Content), typeof(View), typeof(ContentPage), null,
+            propertyChanged: (b, o, n) => { if (o is View old) old.Parent = null; if (n is View v) v.Parent = (Element)b; });
+
+        public View Content { get => (View)GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
+
+        public override IReadOnlyList<Element> LogicalChildren => Content == null ? new Element[0] : new Element[] { Content };
+    }
+
+    public class NavigationPage : Page
+    {
+        public static readonly BindableProperty BackButtonTitleProperty = BindableProperty.CreateAttached("BackButtonTitle", typeof(string), typeof(NavigationPage));
+        public static readonly BindableProperty HasNavigationBarProperty = BindableProperty.CreateAttached("HasNavigationBar", typeof(bool), typeof(NavigationPage), true);
+        public static readonly BindableProperty HasBackButtonProperty = BindableProperty.CreateAttached("HasBackButton", typeof(bool), typeof(NavigationPage), true);
+
+        readonly List<Page> stack = new List<Page>();
+
+        public NavigationPage() { }
+
+        public NavigationPage(Page root)
+        {
+            stack.Add(root);
+            root.Parent = this;
+        }
+
+        public Color BarBackgroundColor { get; set; } = Color.Default;
+        public Color BarTextColor { get; set; } = Color.Default;
+
+        public Page CurrentPage { get { lock (stack) return stack.Count == 0 ? null : stack[stack.Count - 1]; } }
+        public Page RootPage { get { lock (stack) return stack.Count == 0 ? null : stack[0]; } }
+        public int StackDepth { get { lock (stack) return stack.Count; } }
+        internal IReadOnlyList<Page> Stack { get { lock (stack) return stack.ToArray(); } }
+
+        public override IReadOnlyList<Element> LogicalChildren => Stack;
+
+        public static string GetBackButtonTitle(BindableObject page) => (string)page.GetValue(BackButtonTitleProperty);
+        public static void SetBackButtonTitle(BindableObject page, string value) => page.SetValue(BackButtonTitleProperty, value);
+        public static bool GetHasNavigationBar(BindableObject page) => (bool)page.GetValue(HasNavigationBarProperty);
+        public static void SetHasNavigationBar(BindableObject page, bool value) => page.SetValue(HasNavigationBarProperty, value);
+        public static bool GetHasBackButton(BindableObject page) => (bool)page.GetValue(HasBackButtonProperty);
+        public static void SetHasBackButton(BindableObject page, bool value) => page.SetValue(HasBackButtonProperty, value);
+
+        public override void SendAppearing()
+        {
+            base.SendAppearing();
+            CurrentPage?.SendAppearing();
+        }
+
+        public override void SendDisappearing()
+        {
+            CurrentPage?.SendDisappearing();
+            base.SendDisappearing();
+        }
+
+        public Task PushAsync(Page page) => PushAsync(page, true);
+
+        public Task PushAsync(Page page, bool animated)
+        {
+            if (page == null) throw new ArgumentNullException(nameof(page));
+            Page hidden;
+            lock (stack)
+            {
+                if (stack.Contains(page)) throw new InvalidOperationException("Page must not already be in the navigation stack");
+                hidden = CurrentPage;
+                stack.Add(page);
+            }
+            page.Parent = this;
+            if (HasAppeared)
+            {
+                hidden?.SendDisappearing();
+                page.SendAppearing();
+            }
+            return Task.CompletedTask;
+        }
+
+        public Task<Page> PopAsync() => PopAsync(true);
+
+        public Task<Page> PopAsync(bool animated)
+        {
+            Page popped;
+            lock (stack)
+            {
+                if (stack.Count <= 1) return Task.FromResult<Page>(null);
+                popped = stack[stack.Count - 1];
+                stack.RemoveAt(stack.Count - 1);
+            }
+            popped.SendDisappearing();
+            if (HasAppeared) CurrentPage.SendAppearing();
+            popped.Parent = null;
+            return Task.FromResult(popped);
+        }
+
+        public Task PopToRootAsync() => PopToRootAsync(true);
+
+        public async Task PopToRootAsync(bool animated)
+        {
+            while (StackDepth > 1)
+                await PopAsync(animated);
+        }
+
+        internal void RemovePage(Page page)
+        {
+            lock (stack)
+            {
+                if (!stack.Contains(page)) throw new ArgumentException("Page to remove must be contained on this Navigation Page");
+                if (page == stack[0] && stack.Count == 1) throw new InvalidOperationException("Cannot remove root page when it is also the currently displayed page.");
+            }
+            if (page == CurrentPage)
+            {
+                PopAsync();
+                return;
+            }
+            lock (stack) stack.Remove(page);
+            page.Parent = null;
+        }
+
+        internal void InsertPageBefore(Page page, Page before)
+        {
+            lock (stack)
+            {
+                int index = stack.IndexOf(before);
+                if (index < 0) throw new ArgumentException("before must be a child of the NavigationPage", nameof(before));
+                stack.Insert(index, page);
+            }
+            page.Parent = this;
+        }
+
+        protected override bool OnBackButtonPressed()
+        {
+            if (CurrentPage != null && CurrentPage.SendBackButtonPressed()) return true;
+            if (StackDepth > 1)
+            {
+                PopAsync();
+                return true;
+            }
+            return base.OnBackButtonPressed();
+        }
+    }
+
+    // What `element.Navigation` is: the NavigationPage the element is in, and the application's modal stack.
+    sealed class NavigationProxy : INavigation
+    {
+        readonly Element owner;
+
+        public NavigationProxy(Element owner) { this.owner = owner; }
+
+        NavigationPage NavPage
+        {
+            get
+            {
+                for (var e = owner; e != null; e = e.Parent)
+                    if (e is NavigationPage nav) return nav;
+                return null;
+            }
+        }
+
+        NavigationPage RequireNavPage => NavPage ?? throw new InvalidOperationException("PushAsync is not supported globally on Android, please use a NavigationPage.");
+
+        static Application App => Application.Current ?? throw new InvalidOperationException("There is no Application");
+
+        public IReadOnlyList<Page> NavigationStack => NavPage?.Stack ?? (owner is Page p ? new[] { p } : new Page[0]);
+        public IReadOnlyList<Page> ModalStack => Application.Current?.ModalPages ?? new Page[0];
+
+        public void InsertPageBefore(Page page, Page before) => RequireNavPage.InsertPageBefore(page, before);
+        public Task<Page> PopAsync() => RequireNavPage.PopAsync(true);
+        public Task<Page> PopAsync(bool animated) => RequireNavPage.PopAsync(animated);
+        public Task<Page> PopModalAsync() => App.PopModal();
+        public Task<Page> PopModalAsync(bool animated) => App.PopModal();
+        public Task PopToRootAsync() => RequireNavPage.PopToRootAsync(true);
+        public Task PopToRootAsync(bool animated) => RequireNavPage.PopToRootAsync(animated);
+        public Task PushAsync(Page page) => RequireNavPage.PushAsync(page, true);
+        public Task PushAsync(Page page, bool animated) => RequireNavPage.PushAsync(page, animated);
+        public Task PushModalAsync(Page page) => App.PushModal(page);
+        public Task PushModalAsync(Page page, bool animated) => App.PushModal(page);
+        public void RemovePage(Page page) => RequireNavPage.RemovePage(page);
+    }
+
+    public class ResourceDictionary : Dictionary<string, object> { }
+
+    public class Application : Element
+    {
+        static Application current;
+        Page mainPage;
+        bool shown;
+        readonly List<Page> modal = new List<Page>();
+
+        public Application()
+        {
+            current = this;
+        }
+
+        public static Application Current
+        {
+            get => current;
+            set => current = value;
+        }
+
+        public Page MainPage
+        {
+            get => mainPage;
+            set
+            {
+                if (ReferenceEquals(mainPage, value)) return;
+                var old = mainPage;
+                if (shown) old?.SendDisappearing();
+                if (old != null) old.Parent = null;
+                mainPage = value;
+                if (mainPage != null) mainPage.Parent = this;
+                OnPropertyChanged(nameof(MainPage));
+                if (shown) mainPage?.SendAppearing();
+            }
+        }
+
+        public ResourceDictionary Resources { get; set; } = new ResourceDictionary();
+        public IDictionary<string, object> Properties { get; } = new Dictionary<string, object>();
+
+        public override IReadOnlyList<Element> LogicalChildren => mainPage == null ? new Element[0] : new Element[] { mainPage };
+
+        internal IReadOnlyList<Page> ModalPages { get { lock (modal) return modal.ToArray(); } }
+
+        // The page on top: the last modal page, else the MainPage (for a NavigationPage, see its CurrentPage).
+        public Page TopPage { get { lock (modal) return modal.Count > 0 ? modal[modal.Count - 1] : mainPage; } }
+
+        protected virtual void OnStart() { }
+        protected virtual void OnSleep() { }
+        protected virtual void OnResume() { }
+
+        public void SendStart() => OnStart();
+        public void SendSleep() => OnSleep();
+        public void SendResume() => OnResume();
+
+        // The platform shows the MainPage (FormsAppCompatActivity.LoadApplication does this).
+        public void ShowMainPage()
+        {
+            shown = true;
+            TopPage?.SendAppearing();
+        }
+
+        internal Task PushModal(Page page)
+        {
+            var hidden = TopPage;
+            lock (modal) modal.Add(page);
+            page.Parent = this;
+            if (shown)
+            {
+                hidden?.SendDisappearing();
+                page.SendAppearing();
+            }
+            return Task.CompletedTask;
+        }
+
+        internal Task<Page> PopModal()
+        {
+            Page popped;
+            lock (modal)
+            {
+                if (modal.Count == 0) throw new InvalidOperationException("PopModalAsync failed because modal stack is currently empty.");
+                popped = modal[modal.Count - 1];
+                modal.RemoveAt(modal.Count - 1);
+            }
+            popped.SendDisappearing();
+            if (shown) TopPage?.SendAppearing();
+            popped.Parent = null;
+            return Task.FromResult(popped);
+        }
+    }
+}
