@@ -16,36 +16,11 @@ namespace Plugin.Geolocator.Abstractions
 {
     public class Position
     {
-        public Position() { }
-
-        public Position(double latitude, double longitude)
-        {
-            Timestamp = DateTimeOffset.UtcNow;
-            Latitude = latitude;
-            Longitude = longitude;
-        }
-
-        public Position(Position position)
-        {
-            if (position == null) throw new ArgumentNullException(nameof(position));
-            Timestamp = position.Timestamp;
-            Latitude = position.Latitude;
-            Longitude = position.Longitude;
-            Altitude = position.Altitude;
-            AltitudeAccuracy = position.AltitudeAccuracy;
-            Accuracy = position.Accuracy;
-            Heading = position.Heading;
-            Speed = position.Speed;
-        }
-
         public DateTimeOffset Timestamp { get; set; }
         public double Latitude { get; set; }
         public double Longitude { get; set; }
-        public double Altitude { get; set; }
         public double Accuracy { get; set; }
-        public double AltitudeAccuracy { get; set; }
         public double Heading { get; set; }
-        public double Speed { get; set; }
     }
 
     public class PositionEventArgs : EventArgs
@@ -54,40 +29,13 @@ namespace Plugin.Geolocator.Abstractions
         public Position Position { get; private set; }
     }
 
-    public enum GeolocationError { PositionUnavailable, Unauthorized }
-
-    public class PositionErrorEventArgs : EventArgs
-    {
-        public PositionErrorEventArgs(GeolocationError error) { Error = error; }
-        public GeolocationError Error { get; private set; }
-    }
-
-    public class GeolocationException : Exception
-    {
-        public GeolocationException(GeolocationError error) : base("A geolocation error occured: " + error) { Error = error; }
-        public GeolocationException(GeolocationError error, Exception innerException) : base("A geolocation error occured: " + error, innerException) { Error = error; }
-        public GeolocationError Error { get; private set; }
-    }
-
-    public class ListenerSettings
-    {
-        public bool AllowBackgroundUpdates { get; set; }
-        public bool PauseLocationUpdatesAutomatically { get; set; } = true;
-    }
-
     public interface IGeolocator
     {
-        event EventHandler<PositionErrorEventArgs> PositionError;
         event EventHandler<PositionEventArgs> PositionChanged;
         double DesiredAccuracy { get; set; }
         bool IsListening { get; }
-        bool SupportsHeading { get; }
-        bool IsGeolocationAvailable { get; }
-        bool IsGeolocationEnabled { get; }
-        ListenerSettings ListenerSettings { get; }
-        Task<Position> GetLastKnownLocationAsync();
-        Task<Position> GetPositionAsync(TimeSpan? timeout = null, CancellationToken? token = null, bool includeHeading = false);
-        Task<bool> StartListeningAsync(TimeSpan minimumTime, double minimumDistance, bool includeHeading = false, ListenerSettings listenerSettings = null);
+        Task<Position> GetPositionAsync(TimeSpan? timeout, CancellationToken? token, bool includeHeading);
+        Task<bool> StartListeningAsync(TimeSpan minimumTime, double minimumDistance, bool includeHeading);
         Task<bool> StopListeningAsync();
     }
 }
@@ -98,7 +46,6 @@ namespace Plugin.Geolocator
     {
         static readonly Lazy<IGeolocator> implementation = new Lazy<IGeolocator>(() => new GeolocatorImplementation(), LazyThreadSafetyMode.PublicationOnly);
 
-        public static bool IsSupported => true;
         public static IGeolocator Current => implementation.Value;
     }
 
@@ -110,17 +57,10 @@ namespace Plugin.Geolocator
         Position last;
         Timer listener;
 
-#pragma warning disable CS0067 // no errors here: without a fix there is simply no position
-        public event EventHandler<PositionErrorEventArgs> PositionError;
-#pragma warning restore CS0067
         public event EventHandler<PositionEventArgs> PositionChanged;
 
         public double DesiredAccuracy { get; set; } = 100;
         public bool IsListening { get { lock (gate) return listener != null; } }
-        public bool SupportsHeading => true;
-        public bool IsGeolocationAvailable => true;
-        public bool IsGeolocationEnabled => true;
-        public ListenerSettings ListenerSettings { get; private set; }
 
         // `gps <lat> <lon> <accuracy-m>` lines of the world file, in order.
         static List<Position> WorldFixes()
@@ -154,14 +94,15 @@ namespace Plugin.Geolocator
             lock (gate)
             {
                 if (fixes.Count == 0) return null;
-                var fix = new Position(fixes[Math.Min(next, fixes.Count - 1)]) { Timestamp = DateTimeOffset.UtcNow };
+                var world = fixes[Math.Min(next, fixes.Count - 1)];
+                var fix = new Position { Timestamp = DateTimeOffset.UtcNow, Latitude = world.Latitude, Longitude = world.Longitude, Accuracy = world.Accuracy };
                 next++;
                 if (includeHeading && last != null && (last.Latitude != fix.Latitude || last.Longitude != fix.Longitude))
                     fix.Heading = Bearing(last, fix);
                 else if (includeHeading && last != null)
                     fix.Heading = last.Heading;
                 last = fix;
-                return new Position(fix);
+                return fix;
             }
         }
 
@@ -173,12 +114,7 @@ namespace Plugin.Geolocator
             return (Math.Atan2(y, x) / rad + 360) % 360;
         }
 
-        public Task<Position> GetLastKnownLocationAsync()
-        {
-            lock (gate) return Task.FromResult(last == null ? null : new Position(last));
-        }
-
-        public Task<Position> GetPositionAsync(TimeSpan? timeout = null, CancellationToken? token = null, bool includeHeading = false)
+        public Task<Position> GetPositionAsync(TimeSpan? timeout, CancellationToken? token, bool includeHeading)
         {
             var fix = NextFix(includeHeading);
             if (fix != null) return Task.FromResult(fix);
@@ -191,12 +127,11 @@ namespace Plugin.Geolocator
             throw new TaskCanceledException("No GPS fix within the timeout");
         }
 
-        public Task<bool> StartListeningAsync(TimeSpan minimumTime, double minimumDistance, bool includeHeading = false, ListenerSettings listenerSettings = null)
+        public Task<bool> StartListeningAsync(TimeSpan minimumTime, double minimumDistance, bool includeHeading)
         {
             lock (gate)
             {
                 if (listener != null) throw new InvalidOperationException("This Geolocator is already listening");
-                ListenerSettings = listenerSettings ?? new ListenerSettings();
                 listener = new Timer(_ =>
                 {
                     var fix = NextFix(includeHeading);

@@ -1,5 +1,5 @@
 // Stands in for Plugin.Share (Plugin.Share + Plugin.Share.Abstractions): CrossShare.Current.Share writes
-// `share: <title> <text>` (and the url, if any) to standard output instead of opening Android's share sheet.
+// `share: <title> <text>` to standard output instead of opening Android's share sheet.
 using System;
 using System.Threading;
 using System.Threading.Tasks;
@@ -11,17 +11,15 @@ namespace Plugin.Share.Abstractions
     {
         public string Title { get; set; }
         public string Text { get; set; }
-        public string Url { get; set; }
     }
 
     public class ShareOptions
     {
-        public string ChooserTitle { get; set; }
     }
 
     public interface IShare
     {
-        Task<bool> Share(ShareMessage message, ShareOptions options = null);
+        Task<bool> Share(ShareMessage message, ShareOptions options);
     }
 }
 
@@ -31,18 +29,15 @@ namespace Plugin.Share
     {
         static readonly Lazy<IShare> implementation = new Lazy<IShare>(() => new ShareImplementation(), LazyThreadSafetyMode.PublicationOnly);
 
-        public static bool IsSupported => true;
         public static IShare Current => implementation.Value;
     }
 
     sealed class ShareImplementation : IShare
     {
-        public Task<bool> Share(ShareMessage message, ShareOptions options = null)
+        public Task<bool> Share(ShareMessage message, ShareOptions options)
         {
             if (message == null) throw new ArgumentNullException(nameof(message));
-            var line = "share: " + message.Title + " " + message.Text;
-            if (!string.IsNullOrEmpty(message.Url)) line += " " + message.Url;
-            Console.WriteLine(line);
+            Console.WriteLine("share: " + message.Title + " " + message.Text);
             return Task.FromResult(true);
         }
     }

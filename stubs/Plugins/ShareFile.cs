@@ -10,7 +10,7 @@ namespace Plugin.ShareFile.Abstractions
 {
     public interface IShareFile
     {
-        void ShareLocalFile(string localFilePath, string title = "", object view = null);
+        void ShareLocalFile(string localFilePath, string title);
     }
 }
 
@@ -20,13 +20,12 @@ namespace Plugin.ShareFile
     {
         static readonly Lazy<IShareFile> implementation = new Lazy<IShareFile>(() => new ShareFileImplementation(), LazyThreadSafetyMode.PublicationOnly);
 
-        public static bool IsSupported => true;
         public static IShareFile Current => implementation.Value;
     }
 
     sealed class ShareFileImplementation : IShareFile
     {
-        public void ShareLocalFile(string localFilePath, string title = "", object view = null)
+        public void ShareLocalFile(string localFilePath, string title)
         {
             if (string.IsNullOrWhiteSpace(localFilePath))
             {

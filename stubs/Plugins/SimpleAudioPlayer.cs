@@ -1,29 +1,17 @@
-// Stands in for Plugin.SimpleAudioPlayer (Xam.Plugin.SimpleAudioPlayer): CrossSimpleAudioPlayer and
-// ISimpleAudioPlayer. Play() writes `sound: <file name, or 'played' for a stream>` to standard output; the
-// sound counts as playing for the length its WAV or MP3 header gives (0 when the header tells none).
+// Stands in for Plugin.SimpleAudioPlayer (Xam.Plugin.SimpleAudioPlayer): CrossSimpleAudioPlayer.CreateSimpleAudioPlayer
+// and ISimpleAudioPlayer (Load a stream, Play, IsPlaying). Play() writes `sound: <file name, or 'played' for a stream>`
+// to standard output; the sound counts as playing for the length its WAV or MP3 header gives (0 when the header tells none).
 using System;
 using System.IO;
-using System.Threading;
 using Plugin.SimpleAudioPlayer.Abstractions;
 
 namespace Plugin.SimpleAudioPlayer.Abstractions
 {
-    public interface ISimpleAudioPlayer : IDisposable
+    public interface ISimpleAudioPlayer
     {
-        event EventHandler PlaybackEnded;
-        double Duration { get; }
-        double CurrentPosition { get; }
-        double Volume { get; set; }
-        double Balance { get; set; }
         bool IsPlaying { get; }
-        bool Loop { get; set; }
-        bool CanSeek { get; }
         bool Load(Stream audioStream);
-        bool Load(string fileName);
         void Play();
-        void Pause();
-        void Stop();
-        void Seek(double position);
     }
 }
 
@@ -31,9 +19,6 @@ namespace Plugin.SimpleAudioPlayer
 {
     public static class CrossSimpleAudioPlayer
     {
-        static readonly Lazy<ISimpleAudioPlayer> implementation = new Lazy<ISimpleAudioPlayer>(CreateSimpleAudioPlayer, LazyThreadSafetyMode.PublicationOnly);
-
-        public static ISimpleAudioPlayer Current => implementation.Value;
         public static ISimpleAudioPlayer CreateSimpleAudioPlayer() => new SimpleAudioPlayerImplementation();
     }
 
@@ -42,38 +27,15 @@ namespace Plugin.SimpleAudioPlayer
         readonly object gate = new object();
         string name;
         bool loaded, playing;
-        double duration, offset;
+        double duration;
         DateTime startedAt;
-
-#pragma warning disable CS0067 // the stand-in tells the end by IsPlaying only
-        public event EventHandler PlaybackEnded;
-#pragma warning restore CS0067
-
-        public double Duration { get { lock (gate) return duration; } }
-        public double Volume { get; set; } = 0.5;
-        public double Balance { get; set; }
-        public bool Loop { get; set; }
-        public bool CanSeek => loaded;
-
-        public double CurrentPosition
-        {
-            get
-            {
-                lock (gate)
-                {
-                    if (!playing) return offset;
-                    var at = offset + (DateTime.UtcNow - startedAt).TotalSeconds;
-                    return Loop && duration > 0 ? at % duration : Math.Min(at, duration);
-                }
-            }
-        }
 
         public bool IsPlaying
         {
             get
             {
                 lock (gate)
-                    return playing && (Loop || offset + (DateTime.UtcNow - startedAt).TotalSeconds < duration);
+                    return playing && (DateTime.UtcNow - startedAt).TotalSeconds < duration;
             }
         }
 
@@ -82,28 +44,14 @@ namespace Plugin.SimpleAudioPlayer
             if (audioStream == null) throw new ArgumentNullException(nameof(audioStream));
             var memory = new MemoryStream();
             audioStream.CopyTo(memory);
-            var label = audioStream is FileStream file ? Path.GetFileName(file.Name) : "played";
-            Set(label, memory.ToArray());
-            return true;
-        }
-
-        public bool Load(string fileName)
-        {
-            if (!File.Exists(fileName)) return false;
-            Set(Path.GetFileName(fileName), File.ReadAllBytes(fileName));
-            return true;
-        }
-
-        void Set(string label, byte[] bytes)
-        {
             lock (gate)
             {
-                name = label;
+                name = audioStream is FileStream file ? Path.GetFileName(file.Name) : "played";
                 loaded = true;
                 playing = false;
-                offset = 0;
-                duration = AudioLength.Seconds(bytes);
+                duration = AudioLength.Seconds(memory.ToArray());
             }
+            return true;
         }
 
         public void Play()
@@ -112,43 +60,12 @@ namespace Plugin.SimpleAudioPlayer
             lock (gate)
             {
                 if (!loaded) return;
-                if (playing) offset = 0;
-                else if (offset >= duration) offset = 0;
                 playing = true;
                 startedAt = DateTime.UtcNow;
                 label = name;
             }
             Console.WriteLine("sound: " + label);
         }
-
-        public void Pause()
-        {
-            lock (gate)
-            {
-                offset = CurrentPosition;
-                playing = false;
-            }
-        }
-
-        public void Stop()
-        {
-            lock (gate)
-            {
-                playing = false;
-                offset = 0;
-            }
-        }
-
-        public void Seek(double position)
-        {
-            lock (gate)
-            {
-                offset = Math.Max(0, Math.Min(position, duration));
-                startedAt = DateTime.UtcNow;
-            }
-        }
-
-        public void Dispose() => Stop();
     }
 
     // The play time a WAV (RIFF fmt/data) or MP3 (first frame's bitrate) file's header gives; 0 for anything else.

@@ -4,57 +4,39 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Globalization;
-using System.Reflection;
-using System.Runtime.CompilerServices;
 using Xamarin.Forms.Xaml;
 
 namespace Xamarin.Forms
 {
-    public enum BindingMode { Default, TwoWay, OneWay, OneWayToSource, OneTime }
+    public enum BindingMode { TwoWay, OneWay }
 
     public delegate void BindingPropertyChangedDelegate(BindableObject bindable, object oldValue, object newValue);
-    public delegate bool ValidateValueDelegate(BindableObject bindable, object value);
 
     public sealed class BindableProperty
     {
         public string PropertyName { get; private set; }
         public Type ReturnType { get; private set; }
-        public Type DeclaringType { get; private set; }
         public object DefaultValue { get; private set; }
         public BindingMode DefaultBindingMode { get; private set; }
-        public bool IsAttached { get; private set; }
         internal BindingPropertyChangedDelegate PropertyChanged;
 
-        public static BindableProperty Create(string propertyName, Type returnType, Type declaringType, object defaultValue = null,
-            BindingMode defaultBindingMode = BindingMode.OneWay, ValidateValueDelegate validateValue = null,
-            BindingPropertyChangedDelegate propertyChanged = null)
+        public static BindableProperty Create(string propertyName, Type returnType, object defaultValue = null,
+            BindingMode defaultBindingMode = BindingMode.OneWay, BindingPropertyChangedDelegate propertyChanged = null)
         {
             if (defaultValue == null && returnType.IsValueType)
                 defaultValue = Activator.CreateInstance(returnType);
             return new BindableProperty
             {
-                PropertyName = propertyName, ReturnType = returnType, DeclaringType = declaringType,
+                PropertyName = propertyName, ReturnType = returnType,
                 DefaultValue = defaultValue, DefaultBindingMode = defaultBindingMode, PropertyChanged = propertyChanged
             };
         }
-
-        public static BindableProperty CreateAttached(string propertyName, Type returnType, Type declaringType, object defaultValue = null,
-            BindingMode defaultBindingMode = BindingMode.OneWay, ValidateValueDelegate validateValue = null,
-            BindingPropertyChangedDelegate propertyChanged = null)
-        {
-            var p = Create(propertyName, returnType, declaringType, defaultValue, defaultBindingMode, validateValue, propertyChanged);
-            p.IsAttached = true;
-            return p;
-        }
-
-        public override string ToString() => DeclaringType.Name + "." + PropertyName;
     }
 
     public abstract class BindableObject : INotifyPropertyChanged
     {
         public static readonly BindableProperty BindingContextProperty = BindableProperty.Create(nameof(BindingContext), typeof(object),
-            typeof(BindableObject), null, propertyChanged: (b, o, n) => b.BindingContextValueChanged());
+            null, propertyChanged: (b, o, n) => b.BindingContextValueChanged());
 
         readonly Dictionary<BindableProperty, object> values = new Dictionary<BindableProperty, object>();
         readonly Dictionary<BindableProperty, BindingExpression> bindings = new Dictionary<BindableProperty, BindingExpression>();
@@ -62,8 +44,6 @@ namespace Xamarin.Forms
         bool contextSetExplicitly;
 
         public event PropertyChangedEventHandler PropertyChanged;
-        public event PropertyChangingEventHandler PropertyChanging;
-        public event EventHandler BindingContextChanged;
 
         public object BindingContext
         {
@@ -90,21 +70,9 @@ namespace Xamarin.Forms
             SetValueCore(property, value, false);
         }
 
-        public void ClearValue(BindableProperty property)
-        {
-            lock (values)
-                values.Remove(property);
-        }
-
-        public bool IsSet(BindableProperty property)
-        {
-            lock (values)
-                return values.ContainsKey(property);
-        }
-
         internal void SetValueCore(BindableProperty property, object value, bool fromBinding)
         {
-            value = XamlValues.ConvertTo(value, property.ReturnType, property.PropertyName, GetType());
+            value = XamlValues.ConvertTo(value, property.ReturnType);
             object old;
             lock (values)
             {
@@ -115,7 +83,6 @@ namespace Xamarin.Forms
                     return;
                 }
             }
-            OnPropertyChanging(property.PropertyName);
             lock (values)
                 values[property] = value;
             property.PropertyChanged?.Invoke(this, old, value);
@@ -153,14 +120,6 @@ namespace Xamarin.Forms
             expression.Detach();
         }
 
-        public BindingBase GetBinding(BindableProperty property)
-        {
-            lock (values)
-                return bindings.TryGetValue(property, out var e) ? e.Binding : null;
-        }
-
-        public static void SetInheritedBindingContext(BindableObject bindable, object value) => bindable.SetInheritedContext(value);
-
         internal void SetInheritedContext(object context)
         {
             InheritedContext = context;
@@ -187,55 +146,30 @@ namespace Xamarin.Forms
             OnBindingContextChanged();
         }
 
-        protected virtual void OnBindingContextChanged()
-        {
-            BindingContextChanged?.Invoke(this, EventArgs.Empty);
-        }
+        protected virtual void OnBindingContextChanged() { }
 
-        protected virtual void OnPropertyChanged([CallerMemberName] string propertyName = null)
+        protected void OnPropertyChanged(string propertyName)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
-        }
-
-        protected virtual void OnPropertyChanging([CallerMemberName] string propertyName = null)
-        {
-            PropertyChanging?.Invoke(this, new PropertyChangingEventArgs(propertyName));
         }
     }
 
     public static class BindableObjectExtensions
     {
-        public static void SetBinding(this BindableObject self, BindableProperty targetProperty, string path,
-            BindingMode mode = BindingMode.Default, object converter = null, string stringFormat = null)
+        public static void SetBinding(this BindableObject self, BindableProperty targetProperty, string path)
         {
-            self.SetBinding(targetProperty, new Binding(path, mode) { StringFormat = stringFormat });
+            self.SetBinding(targetProperty, new Binding { Path = path });
         }
     }
 
     public abstract class BindingBase
     {
-        public BindingMode Mode { get; set; }
-        public string StringFormat { get; set; }
     }
 
     [ContentProperty("Path")]
     public sealed class Binding : BindingBase
     {
-        public const string SelfPath = ".";
-
-        public Binding() { }
-
-        public Binding(string path, BindingMode mode = BindingMode.Default, object converter = null, object converterParameter = null,
-            string stringFormat = null, object source = null)
-        {
-            Path = path;
-            Mode = mode;
-            StringFormat = stringFormat;
-            Source = source;
-        }
-
         public string Path { get; set; }
-        public object Source { get; set; }
     }
 
     // One binding applied to one target property.
@@ -254,8 +188,7 @@ namespace Xamarin.Forms
             Binding = binding;
         }
 
-        BindingMode Mode => Binding.Mode == BindingMode.Default ? Property.DefaultBindingMode : Binding.Mode;
-        internal bool WritesBack => Mode == BindingMode.TwoWay || Mode == BindingMode.OneWayToSource;
+        internal bool WritesBack => Property.DefaultBindingMode == BindingMode.TwoWay;
 
         string[] Parts
         {
@@ -269,20 +202,11 @@ namespace Xamarin.Forms
 
         public void Apply()
         {
-            source = Binding.Source ?? (Property == BindableObject.BindingContextProperty ? target.InheritedContext : target.BindingContext);
-            Listen(Mode == BindingMode.OneTime ? null : source as INotifyPropertyChanged);
-            if (Mode == BindingMode.OneWayToSource)
-            {
-                WriteBack(target.GetValue(Property));
-                return;
-            }
+            source = Property == BindableObject.BindingContextProperty ? target.InheritedContext : target.BindingContext;
+            Listen(source as INotifyPropertyChanged);
             object value = Property.DefaultValue;
             if (TryRead(source, out var read))
-            {
                 value = read;
-                if (Binding.StringFormat != null)
-                    value = string.Format(CultureInfo.CurrentCulture, Binding.StringFormat, value);
-            }
             try
             {
                 target.SetValueCore(Property, value, true);
@@ -322,7 +246,7 @@ namespace Xamarin.Forms
             if (owner == null) return;
             var prop = XamlValues.FindProperty(owner.GetType(), parts[parts.Length - 1]);
             if (prop == null || !prop.CanWrite) return;
-            prop.SetValue(owner, XamlValues.ConvertTo(value, prop.PropertyType, prop.Name, owner.GetType()));
+            prop.SetValue(owner, XamlValues.ConvertTo(value, prop.PropertyType));
         }
 
         void Listen(INotifyPropertyChanged newSource)

@@ -1,6 +1,5 @@
 // Stands in for Xamarin.Forms' Element (Xamarin.Forms.Core): the parent/child tree, BindingContext
 // inheritance, x:Name scopes (FindByName) and StyleId.
-using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
@@ -15,8 +14,6 @@ namespace Xamarin.Forms
         internal Dictionary<string, object> NameScope;
 
         public string StyleId { get; set; }
-        public string AutomationId { get; set; }
-        public string ClassId { get; set; }
 
         public Element Parent
         {
@@ -32,23 +29,11 @@ namespace Xamarin.Forms
                     lock (parent.owned) parent.owned.Add(this);
                     SetInheritedContext(parent.BindingContext);
                 }
-                OnParentSet();
             }
         }
 
-        // The element's children as the screen shows them (content, layout children, pushed pages).
+        // The element's children as the screen shows them (content, layout children).
         public virtual IReadOnlyList<Element> LogicalChildren => NoChildren;
-
-        // Every element below this one, depth first, in document order.
-        public IEnumerable<Element> Descendants()
-        {
-            foreach (var child in LogicalChildren)
-            {
-                yield return child;
-                foreach (var d in child.Descendants())
-                    yield return d;
-            }
-        }
 
         public object FindByName(string name)
         {
@@ -57,8 +42,6 @@ namespace Xamarin.Forms
                     return e.NameScope.TryGetValue(name, out var found) ? found : null;
             return null;
         }
-
-        protected virtual void OnParentSet() { }
 
         protected override void OnBindingContextChanged()
         {
@@ -86,27 +69,6 @@ namespace Xamarin.Forms
         {
             base.InsertItem(index, item);
             item.Parent = owner;
-        }
-
-        protected override void SetItem(int index, T item)
-        {
-            this[index].Parent = null;
-            base.SetItem(index, item);
-            item.Parent = owner;
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            var item = this[index];
-            base.RemoveItem(index);
-            item.Parent = null;
-        }
-
-        protected override void ClearItems()
-        {
-            var items = new List<T>(this);
-            base.ClearItems();
-            foreach (var item in items) item.Parent = null;
         }
     }
 }

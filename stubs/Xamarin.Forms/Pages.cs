@@ -1,10 +1,9 @@
 // Stands in for Xamarin.Forms' pages, navigation and Application (Xamarin.Forms.Core): Page (Title,
 // ToolbarItems, OnAppearing/OnDisappearing, DisplayAlert through MessagingCenter as Forms does), ContentPage,
 // NavigationPage with INavigation (push/pop/remove; the page shown gets OnAppearing, the page hidden
-// OnDisappearing), the modal stack, and Application (Current, MainPage, Resources, OnStart/OnSleep/OnResume).
+// OnDisappearing), the modal stack, and Application (Current, MainPage, OnStart/OnSleep/OnResume).
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms.Internals;
 
@@ -14,56 +13,35 @@ namespace Xamarin.Forms
     {
         IReadOnlyList<Page> NavigationStack { get; }
         IReadOnlyList<Page> ModalStack { get; }
-        void InsertPageBefore(Page page, Page before);
         Task<Page> PopAsync();
-        Task<Page> PopAsync(bool animated);
         Task<Page> PopModalAsync();
-        Task<Page> PopModalAsync(bool animated);
-        Task PopToRootAsync();
-        Task PopToRootAsync(bool animated);
         Task PushAsync(Page page);
-        Task PushAsync(Page page, bool animated);
-        Task PushModalAsync(Page page);
-        Task PushModalAsync(Page page, bool animated);
         void RemovePage(Page page);
     }
 
     public class Page : VisualElement
     {
         public const string AlertSignalName = "Xamarin.SendAlert";
-        public const string ActionSheetSignalName = "Xamarin.ShowActionSheet";
-        public const string BusySetSignalName = "Xamarin.BusySet";
-
-        public static readonly BindableProperty TitleProperty = BindableProperty.Create(nameof(Title), typeof(string), typeof(Page));
 
         readonly ElementCollection<ToolbarItem> toolbarItems;
         bool hasAppeared;
 
         public Page() { toolbarItems = new ElementCollection<ToolbarItem>(this); }
 
-        public string Title { get => (string)GetValue(TitleProperty); set => SetValue(TitleProperty, value); }
+        public string Title { get; set; }
         public IList<ToolbarItem> ToolbarItems => toolbarItems;
-        public FileImageSource Icon { get; set; }
-        public string BackgroundImage { get; set; }
-        public Thickness Padding { get; set; }
-        public bool IsBusy { get; set; }
 
         // True while the page is on screen (between SendAppearing and SendDisappearing).
         public bool HasAppeared => hasAppeared;
 
-        public event EventHandler Appearing;
-        public event EventHandler Disappearing;
-
         protected virtual void OnAppearing() { }
         protected virtual void OnDisappearing() { }
-        protected virtual bool OnBackButtonPressed() => false;
 
         public virtual void SendAppearing()
         {
             if (hasAppeared) return;
             hasAppeared = true;
             OnAppearing();
-            Appearing?.Invoke(this, EventArgs.Empty);
         }
 
         public virtual void SendDisappearing()
@@ -71,11 +49,7 @@ namespace Xamarin.Forms
             if (!hasAppeared) return;
             hasAppeared = false;
             OnDisappearing();
-            Disappearing?.Invoke(this, EventArgs.Empty);
         }
-
-        // The hardware back button; true when the page handled it.
-        public bool SendBackButtonPressed() => OnBackButtonPressed();
 
         public Task DisplayAlert(string title, string message, string cancel) => DisplayAlert(title, message, null, cancel);
 
@@ -90,7 +64,7 @@ namespace Xamarin.Forms
     [ContentProperty("Content")]
     public class ContentPage : Page
     {
-        public static readonly BindableProperty ContentProperty = BindableProperty.Create(nameof(Content), typeof(View), typeof(ContentPage), null,
+        public static readonly BindableProperty ContentProperty = BindableProperty.Create(nameof(Content), typeof(View), null,
             propertyChanged: (b, o, n) => { if (o is View old) old.Parent = null; if (n is View v) v.Parent = (Element)b; });
 
         public View Content { get => (View)GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
@@ -100,13 +74,9 @@ namespace Xamarin.Forms
 
     public class NavigationPage : Page
     {
-        public static readonly BindableProperty BackButtonTitleProperty = BindableProperty.CreateAttached("BackButtonTitle", typeof(string), typeof(NavigationPage));
-        public static readonly BindableProperty HasNavigationBarProperty = BindableProperty.CreateAttached("HasNavigationBar", typeof(bool), typeof(NavigationPage), true);
-        public static readonly BindableProperty HasBackButtonProperty = BindableProperty.CreateAttached("HasBackButton", typeof(bool), typeof(NavigationPage), true);
+        public static readonly BindableProperty BackButtonTitleProperty = BindableProperty.Create("BackButtonTitle", typeof(string));
 
         readonly List<Page> stack = new List<Page>();
-
-        public NavigationPage() { }
 
         public NavigationPage(Page root)
         {
@@ -115,21 +85,11 @@ namespace Xamarin.Forms
         }
 
         public Color BarBackgroundColor { get; set; } = Color.Default;
-        public Color BarTextColor { get; set; } = Color.Default;
 
         public Page CurrentPage { get { lock (stack) return stack.Count == 0 ? null : stack[stack.Count - 1]; } }
-        public Page RootPage { get { lock (stack) return stack.Count == 0 ? null : stack[0]; } }
-        public int StackDepth { get { lock (stack) return stack.Count; } }
         internal IReadOnlyList<Page> Stack { get { lock (stack) return stack.ToArray(); } }
 
-        public override IReadOnlyList<Element> LogicalChildren => Stack;
-
-        public static string GetBackButtonTitle(BindableObject page) => (string)page.GetValue(BackButtonTitleProperty);
         public static void SetBackButtonTitle(BindableObject page, string value) => page.SetValue(BackButtonTitleProperty, value);
-        public static bool GetHasNavigationBar(BindableObject page) => (bool)page.GetValue(HasNavigationBarProperty);
-        public static void SetHasNavigationBar(BindableObject page, bool value) => page.SetValue(HasNavigationBarProperty, value);
-        public static bool GetHasBackButton(BindableObject page) => (bool)page.GetValue(HasBackButtonProperty);
-        public static void SetHasBackButton(BindableObject page, bool value) => page.SetValue(HasBackButtonProperty, value);
 
         public override void SendAppearing()
         {
@@ -143,9 +103,7 @@ namespace Xamarin.Forms
             base.SendDisappearing();
         }
 
-        public Task PushAsync(Page page) => PushAsync(page, true);
-
-        public Task PushAsync(Page page, bool animated)
+        public Task PushAsync(Page page)
         {
             if (page == null) throw new ArgumentNullException(nameof(page));
             Page hidden;
@@ -164,9 +122,7 @@ namespace Xamarin.Forms
             return Task.CompletedTask;
         }
 
-        public Task<Page> PopAsync() => PopAsync(true);
-
-        public Task<Page> PopAsync(bool animated)
+        public Task<Page> PopAsync()
         {
             Page popped;
             lock (stack)
@@ -179,14 +135,6 @@ namespace Xamarin.Forms
             if (HasAppeared) CurrentPage.SendAppearing();
             popped.Parent = null;
             return Task.FromResult(popped);
-        }
-
-        public Task PopToRootAsync() => PopToRootAsync(true);
-
-        public async Task PopToRootAsync(bool animated)
-        {
-            while (StackDepth > 1)
-                await PopAsync(animated);
         }
 
         internal void RemovePage(Page page)
@@ -203,28 +151,6 @@ namespace Xamarin.Forms
             }
             lock (stack) stack.Remove(page);
             page.Parent = null;
-        }
-
-        internal void InsertPageBefore(Page page, Page before)
-        {
-            lock (stack)
-            {
-                int index = stack.IndexOf(before);
-                if (index < 0) throw new ArgumentException("before must be a child of the NavigationPage", nameof(before));
-                stack.Insert(index, page);
-            }
-            page.Parent = this;
-        }
-
-        protected override bool OnBackButtonPressed()
-        {
-            if (CurrentPage != null && CurrentPage.SendBackButtonPressed()) return true;
-            if (StackDepth > 1)
-            {
-                PopAsync();
-                return true;
-            }
-            return base.OnBackButtonPressed();
         }
     }
 
@@ -252,21 +178,11 @@ namespace Xamarin.Forms
         public IReadOnlyList<Page> NavigationStack => NavPage?.Stack ?? (owner is Page p ? new[] { p } : new Page[0]);
         public IReadOnlyList<Page> ModalStack => Application.Current?.ModalPages ?? new Page[0];
 
-        public void InsertPageBefore(Page page, Page before) => RequireNavPage.InsertPageBefore(page, before);
-        public Task<Page> PopAsync() => RequireNavPage.PopAsync(true);
-        public Task<Page> PopAsync(bool animated) => RequireNavPage.PopAsync(animated);
+        public Task<Page> PopAsync() => RequireNavPage.PopAsync();
         public Task<Page> PopModalAsync() => App.PopModal();
-        public Task<Page> PopModalAsync(bool animated) => App.PopModal();
-        public Task PopToRootAsync() => RequireNavPage.PopToRootAsync(true);
-        public Task PopToRootAsync(bool animated) => RequireNavPage.PopToRootAsync(animated);
-        public Task PushAsync(Page page) => RequireNavPage.PushAsync(page, true);
-        public Task PushAsync(Page page, bool animated) => RequireNavPage.PushAsync(page, animated);
-        public Task PushModalAsync(Page page) => App.PushModal(page);
-        public Task PushModalAsync(Page page, bool animated) => App.PushModal(page);
+        public Task PushAsync(Page page) => RequireNavPage.PushAsync(page);
         public void RemovePage(Page page) => RequireNavPage.RemovePage(page);
     }
-
-    public class ResourceDictionary : Dictionary<string, object> { }
 
     public class Application : Element
     {
@@ -297,15 +213,9 @@ namespace Xamarin.Forms
                 if (old != null) old.Parent = null;
                 mainPage = value;
                 if (mainPage != null) mainPage.Parent = this;
-                OnPropertyChanged(nameof(MainPage));
                 if (shown) mainPage?.SendAppearing();
             }
         }
-
-        public ResourceDictionary Resources { get; set; } = new ResourceDictionary();
-        public IDictionary<string, object> Properties { get; } = new Dictionary<string, object>();
-
-        public override IReadOnlyList<Element> LogicalChildren => mainPage == null ? new Element[0] : new Element[] { mainPage };
 
         internal IReadOnlyList<Page> ModalPages { get { lock (modal) return modal.ToArray(); } }
 
@@ -317,27 +227,12 @@ namespace Xamarin.Forms
         protected virtual void OnResume() { }
 
         public void SendStart() => OnStart();
-        public void SendSleep() => OnSleep();
-        public void SendResume() => OnResume();
 
         // The platform shows the MainPage (FormsAppCompatActivity.LoadApplication does this).
         public void ShowMainPage()
         {
             shown = true;
             TopPage?.SendAppearing();
-        }
-
-        internal Task PushModal(Page page)
-        {
-            var hidden = TopPage;
-            lock (modal) modal.Add(page);
-            page.Parent = this;
-            if (shown)
-            {
-                hidden?.SendDisappearing();
-                page.SendAppearing();
-            }
-            return Task.CompletedTask;
         }
 
         internal Task<Page> PopModal()

@@ -9,18 +9,7 @@ namespace Xamarin.Forms
 {
     public static class Forms
     {
-        public static bool IsInitialized { get; private set; }
-
-        [Obsolete("Context is obsolete; use a local context instead")]
-        public static Context Context { get; private set; }
-
-        public static void Init(Context activity, Bundle bundle)
-        {
-#pragma warning disable CS0618
-            Context = activity;
-#pragma warning restore CS0618
-            IsInitialized = true;
-        }
+        public static void Init(Context activity, Bundle bundle) { }
     }
 }
 
@@ -43,26 +32,18 @@ namespace Xamarin.Forms.Platform.Android
 
     public class ButtonRenderer
     {
-        public ButtonRenderer() { }
-        public ButtonRenderer(Context context) { }
-        public Button Element { get; internal set; }
     }
 }
 
 namespace Xamarin.Forms.Maps
 {
-    public enum MapType { Street, Satellite, Hybrid }
+    public enum MapType { }
 }
 
 namespace Xamarin
 {
     public static class FormsMaps
     {
-        public static bool IsInitialized { get; private set; }
-
-        public static void Init(Activity activity, Bundle bundle)
-        {
-            IsInitialized = true;
-        }
+        public static void Init(Activity activity, Bundle bundle) { }
     }
 }

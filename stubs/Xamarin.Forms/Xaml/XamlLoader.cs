@@ -1,8 +1,8 @@
 // Stands in for Xamarin.Forms' run-time XAML loader (Xamarin.Forms.Xaml: Extensions.LoadFromXaml): builds the
 // element tree from the XAML embedded in the calling type's assembly (found by its x:Class): elements and
 // xmlns types, attributes with type conversion, property elements, attached properties, content children,
-// x:Name scopes, markup extensions ({Binding}, {StaticResource}, {x:Static}, {x:Null}, custom ones such as
-// {i18n:Translate Key}), OnPlatform, deferred DataTemplates, and event attributes wired to the root's methods.
+// x:Name scopes, markup extensions ({Binding}, {ConstraintExpression}, custom ones such as {i18n:Translate Key}),
+// OnPlatform, deferred DataTemplates, and event attributes wired to the root's methods.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -21,19 +21,12 @@ namespace Xamarin.Forms.Xaml
             XamlLoader.Load(view, callingType);
             return view;
         }
-
-        public static TXaml LoadFromXaml<TXaml>(this TXaml view, string xaml)
-        {
-            XamlLoader.Load(view, xaml, view.GetType().Assembly);
-            return view;
-        }
     }
 
     static class XamlLoader
     {
         const string FormsNs = "http://xamarin.com/schemas/2014/forms";
         const string X2009 = "http://schemas.microsoft.com/winfx/2009/xaml";
-        const string X2006 = "http://schemas.microsoft.com/winfx/2006/xaml";
 
         static readonly Dictionary<Assembly, Dictionary<string, string>> xamlByClass = new Dictionary<Assembly, Dictionary<string, string>>();
         static Dictionary<string, Type> formsTypes;
@@ -50,20 +43,13 @@ namespace Xamarin.Forms.Xaml
         {
             var xaml = FindXaml(callingType.Assembly, callingType.FullName)
                 ?? throw new XamlParseException($"No embedded XAML resource with x:Class=\"{callingType.FullName}\" in assembly {callingType.Assembly.GetName().Name}");
-            Load(root, xaml, callingType.Assembly);
-        }
-
-        public static void Load(object root, string xaml, Assembly assembly)
-        {
             var document = XDocument.Parse(xaml, LoadOptions.SetLineInfo);
-            var context = new Context(root, assembly);
+            var context = new Context(root, callingType.Assembly);
             if (root is Element element) element.NameScope = context.Scope;
             Apply(root, document.Root, context);
         }
 
-        static bool IsX(string ns) => ns == X2009 || ns == X2006;
-
-        static string XClass(XElement root) => (string)root.Attribute(XName.Get("Class", X2009)) ?? (string)root.Attribute(XName.Get("Class", X2006));
+        static string XClass(XElement root) => (string)root.Attribute(XName.Get("Class", X2009));
 
         // The .xaml resources of an assembly, by x:Class.
         static string FindXaml(Assembly assembly, string className)
@@ -99,7 +85,7 @@ namespace Xamarin.Forms.Xaml
             return inner == null ? new XamlParseException(where + message) : new XamlParseException(where + message, inner);
         }
 
-        static bool IsPropertyElement(XElement e) => !IsX(e.Name.NamespaceName) && e.Name.LocalName.Contains('.');
+        static bool IsPropertyElement(XElement e) => e.Name.LocalName.Contains('.');
 
         // Attributes, property elements and content of the element, set on obj.
         static void Apply(object obj, XElement element, Context context)
@@ -112,20 +98,12 @@ namespace Xamarin.Forms.Xaml
                 if (IsPropertyElement(child)) SetPropertyElement(obj, child, context);
                 else AddContent(obj, CreateValue(child, context), child);
             }
-            var text = string.Concat(element.Nodes().OfType<XText>().Select(t => t.Value)).Trim();
-            if (text.Length > 0) AddContent(obj, text, element);
         }
 
         static object CreateValue(XElement element, Context context)
         {
             var ns = element.Name.NamespaceName;
             var local = element.Name.LocalName;
-            if (IsX(ns))
-            {
-                if (local == "Null") return null;
-                var primitive = XPrimitive(local) ?? throw Fail($"x:{local} is not supported", element);
-                return XamlValues.ConvertTo(element.Value.Trim(), primitive);
-            }
             if (local == "OnPlatform") return OnPlatformValue(element, context);
 
             var type = ResolveType(ns, local, context) ?? throw Fail($"Type {local} not found in xmlns {ns}", element);
@@ -148,107 +126,52 @@ namespace Xamarin.Forms.Xaml
             try { obj = Activator.CreateInstance(type); }
             catch (Exception ex) { throw Fail($"Cannot create {type.FullName}: {ex.Message}", element, ex); }
             Apply(obj, element, context);
-            if (obj is IMarkupExtension extension)
-                return extension.ProvideValue(new XamlServiceProvider(null, null, context.Root));
             return obj;
         }
 
-        static Type XPrimitive(string local)
-        {
-            switch (local)
-            {
-                case "Boolean": return typeof(bool);
-                case "String": return typeof(string);
-                case "Int16": return typeof(short);
-                case "Int32": return typeof(int);
-                case "Int64": return typeof(long);
-                case "Byte": return typeof(byte);
-                case "SByte": return typeof(sbyte);
-                case "UInt16": return typeof(ushort);
-                case "UInt32": return typeof(uint);
-                case "UInt64": return typeof(ulong);
-                case "Single": return typeof(float);
-                case "Double": return typeof(double);
-                case "Decimal": return typeof(decimal);
-                case "Char": return typeof(char);
-                case "TimeSpan": return typeof(TimeSpan);
-                case "Uri": return typeof(Uri);
-                case "Object": return typeof(object);
-                default: return null;
-            }
-        }
-
-        // <OnPlatform x:TypeArguments="T"> with <On Platform="A, B" Value="..."/> entries, or Android="..." / Default="...".
+        // <OnPlatform x:TypeArguments="T"> with <On Platform="A, B" Value="..."/> entries, or Android="...".
         static object OnPlatformValue(XElement element, Context context)
         {
-            var typeName = (string)element.Attribute(XName.Get("TypeArguments", X2009)) ?? (string)element.Attribute(XName.Get("TypeArguments", X2006))
+            var typeName = (string)element.Attribute(XName.Get("TypeArguments", X2009))
                 ?? throw Fail("OnPlatform needs x:TypeArguments", element);
             var type = ResolveTypeName(typeName, element, context);
             var platform = Device.RuntimePlatform;
-            var entries = element.Elements().SelectMany(e => e.Name.LocalName == "OnPlatform.Platforms" ? e.Elements() : new[] { e })
-                .Where(e => e.Name.LocalName == "On");
-            foreach (var on in entries)
+            foreach (var on in element.Elements().Where(e => e.Name.LocalName == "On"))
             {
                 var platforms = ((string)on.Attribute("Platform") ?? "").Split(',').Select(p => p.Trim());
-                if (!platforms.Contains(platform)) continue;
-                var valueAttribute = on.Attribute("Value");
-                if (valueAttribute != null) return AttributeValue(valueAttribute.Value, type, on, context, null, "Value");
-                var valueElement = on.Elements().SelectMany(e => e.Name.LocalName == "On.Value" ? e.Elements() : new[] { e }).FirstOrDefault();
-                return valueElement == null ? null : XamlValues.ConvertTo(CreateValue(valueElement, context), type);
+                if (platforms.Contains(platform)) return XamlValues.ConvertTo((string)on.Attribute("Value"), type);
             }
-            foreach (var name in new[] { platform, "Default" })
-            {
-                var attribute = element.Attribute(name);
-                if (attribute != null) return AttributeValue(attribute.Value, type, element, context, null, name);
-                var property = element.Elements().FirstOrDefault(e => e.Name.LocalName == "OnPlatform." + name);
-                var valueElement = property?.Elements().FirstOrDefault();
-                if (valueElement != null) return XamlValues.ConvertTo(CreateValue(valueElement, context), type);
-            }
+            var attribute = element.Attribute(platform);
+            if (attribute != null) return XamlValues.ConvertTo(attribute.Value, type);
             return type.IsValueType ? Activator.CreateInstance(type) : null;
         }
 
-        static object AttributeValue(string raw, Type type, XElement element, Context context, object target, string member)
-        {
-            if (IsMarkup(raw))
-            {
-                var value = EvalMarkup(raw, element, context, target, member);
-                return value is BindingBase ? value : XamlValues.ConvertTo(value, type, member);
-            }
-            return XamlValues.ConvertTo(Unescape(raw), type, member, target?.GetType());
-        }
-
-        static bool IsMarkup(string raw) => raw.StartsWith("{") && !raw.StartsWith("{}");
-        static string Unescape(string raw) => raw.StartsWith("{}") ? raw.Substring(2) : raw;
+        static bool IsMarkup(string raw) => raw.StartsWith("{");
 
         static void SetAttribute(object obj, XAttribute attribute, XElement element, Context context)
         {
             var ns = attribute.Name.NamespaceName;
             var local = attribute.Name.LocalName;
             var raw = attribute.Value;
-            if (IsX(ns))
+            if (ns == X2009)
             {
                 if (local == "Name")
                 {
                     context.Scope[raw] = obj;
                     if (obj is Element named && named.StyleId == null) named.StyleId = raw;
                 }
-                return; // x:Class, x:TypeArguments, x:FieldModifier, x:Key ...
+                return; // x:Class, x:TypeArguments ...
             }
             try
             {
                 if (local.Contains('.'))
                 {
                     int dot = local.IndexOf('.');
-                    var ownerNs = ns == "" ? element.GetDefaultNamespace().NamespaceName : ns;
+                    var ownerNs = element.GetDefaultNamespace().NamespaceName;
                     var owner = ResolveType(ownerNs, local.Substring(0, dot), context)
                         ?? throw Fail($"Type {local.Substring(0, dot)} not found in xmlns {ownerNs}", attribute);
-                    var property = local.Substring(dot + 1);
-                    if (!owner.IsInstanceOfType(obj))
-                    {
-                        SetAttached(obj, owner, property, IsMarkup(raw) ? EvalMarkup(raw, element, context, obj, property) : Unescape(raw), attribute);
-                        return;
-                    }
-                    local = property;
+                    SetAttached(obj, owner, local.Substring(dot + 1), IsMarkup(raw) ? EvalMarkup(raw, element, context) : raw, attribute);
+                    return;
                 }
                 var ev = obj.GetType().GetEvent(local, BindingFlags.Public | BindingFlags.Instance);
                 if (ev != null)
@@ -256,7 +179,7 @@ namespace Xamarin.Forms.Xaml
                     WireEvent(obj, ev, raw, context, attribute);
                     return;
                 }
-                var value = IsMarkup(raw) ? EvalMarkup(raw, element, context, obj, local) : Unescape(raw);
+                var value = IsMarkup(raw) ? EvalMarkup(raw, element, context) : raw;
                 SetMember(obj, local, value, attribute);
             }
             catch (XamlParseException) { throw; }
@@ -281,26 +204,10 @@ namespace Xamarin.Forms.Xaml
 
         static void SetAttached(object obj, Type owner, string property, object value, XObject at)
         {
-            var bindable = XamlValues.FindBindableProperty(owner, property);
-            if (value is BindingBase binding)
-            {
-                if (bindable == null || !(obj is BindableObject target)) throw Fail($"Cannot bind {owner.Name}.{property}", at);
-                target.SetBinding(bindable, binding);
-                return;
-            }
             var setter = owner.GetMethods(BindingFlags.Public | BindingFlags.Static)
-                .FirstOrDefault(m => m.Name == "Set" + property && m.GetParameters().Length == 2 && m.GetParameters()[0].ParameterType.IsInstanceOfType(obj));
-            if (setter != null)
-            {
-                setter.Invoke(null, new[] { obj, XamlValues.ConvertTo(value, setter.GetParameters()[1].ParameterType, property, owner) });
-                return;
-            }
-            if (bindable != null && obj is BindableObject bo)
-            {
-                bo.SetValue(bindable, XamlValues.ConvertTo(value, bindable.ReturnType, property, owner));
-                return;
-            }
-            throw Fail($"No attached property {owner.Name}.{property} for {obj.GetType().Name}", at);
+                .FirstOrDefault(m => m.Name == "Set" + property && m.GetParameters().Length == 2 && m.GetParameters()[0].ParameterType.IsInstanceOfType(obj))
+                ?? throw Fail($"No attached property {owner.Name}.{property} for {obj.GetType().Name}", at);
+            setter.Invoke(null, new[] { obj, XamlValues.ConvertTo(value, setter.GetParameters()[1].ParameterType, property) });
         }
 
         static void SetMember(object obj, string name, object value, XObject at)
@@ -317,18 +224,7 @@ namespace Xamarin.Forms.Xaml
             var property = XamlValues.FindProperty(type, name);
             if (property != null && property.SetMethod != null && property.SetMethod.IsPublic)
             {
-                property.SetValue(obj, XamlValues.ConvertTo(value, property.PropertyType, name, type));
-                return;
-            }
-            var bp = XamlValues.FindBindableProperty(type, name);
-            if (bp != null && obj is BindableObject bo)
-            {
-                bo.SetValue(bp, XamlValues.ConvertTo(value, bp.ReturnType, name, type));
-                return;
-            }
-            if (property != null && property.GetValue(obj) is IList list)
-            {
-                list.Add(value);
+                property.SetValue(obj, XamlValues.ConvertTo(value, property.PropertyType, name));
                 return;
             }
             throw Fail($"Cannot assign property \"{name}\": Property does not exist, or is not assignable, or mismatching type between value and property", at);
@@ -337,26 +233,12 @@ namespace Xamarin.Forms.Xaml
         static void SetPropertyElement(object obj, XElement element, Context context)
         {
             var local = element.Name.LocalName;
-            int dot = local.IndexOf('.');
-            var owner = ResolveType(element.Name.NamespaceName, local.Substring(0, dot), context)
-                ?? throw Fail($"Type {local.Substring(0, dot)} not found in xmlns {element.Name.NamespaceName}", element);
-            var name = local.Substring(dot + 1);
+            var name = local.Substring(local.IndexOf('.') + 1);
             var values = element.Elements().Select(e => CreateValue(e, context)).ToList();
-            if (values.Count == 0)
-            {
-                var text = element.Value.Trim();
-                if (text.Length > 0) values.Add(text);
-            }
             try
             {
-                if (!owner.IsInstanceOfType(obj))
-                {
-                    foreach (var value in values) SetAttached(obj, owner, name, value, element);
-                    return;
-                }
                 var property = XamlValues.FindProperty(obj.GetType(), name);
-                var current = property != null && property.CanRead ? property.GetValue(obj) : null;
-                if (current is IList list && !(values.Count == 1 && property.CanWrite && property.PropertyType.IsInstanceOfType(values[0])))
+                if (property?.GetValue(obj) is IList list)
                 {
                     foreach (var value in values) list.Add(value);
                     return;
@@ -376,18 +258,9 @@ namespace Xamarin.Forms.Xaml
 
         static void AddContent(object obj, object value, XElement at)
         {
-            var name = ContentPropertyName(obj.GetType());
-            if (name == null)
-            {
-                if (obj is IList own)
-                {
-                    own.Add(value);
-                    return;
-                }
-                throw Fail($"Can not set the content of {obj.GetType().Name} as it doesn't have a ContentPropertyAttribute", at);
-            }
-            var property = XamlValues.FindProperty(obj.GetType(), name);
-            if (property?.GetValue(obj) is IList list && !(property.CanWrite && property.PropertyType.IsInstanceOfType(value)))
+            var name = ContentPropertyName(obj.GetType())
+                ?? throw Fail($"Can not set the content of {obj.GetType().Name} as it doesn't have a ContentPropertyAttribute", at);
+            if (XamlValues.FindProperty(obj.GetType(), name)?.GetValue(obj) is IList list)
             {
                 list.Add(value);
                 return;
@@ -395,8 +268,8 @@ namespace Xamarin.Forms.Xaml
             SetMember(obj, name, value, at);
         }
 
-        // {Name positional, Key=Value, Key={Nested}}
-        static object EvalMarkup(string text, XElement element, Context context, object target, string member)
+        // {Name positional, Key=Value}
+        static object EvalMarkup(string text, XElement element, Context context)
         {
             text = text.Trim();
             if (!text.EndsWith("}")) throw Fail($"Markup extension \"{text}\" is not closed", element);
@@ -404,7 +277,7 @@ namespace Xamarin.Forms.Xaml
             int i = 0;
             while (i < inner.Length && !char.IsWhiteSpace(inner[i]) && inner[i] != ',') i++;
             var fullName = inner.Substring(0, i);
-            var args = SplitArguments(inner.Substring(i));
+            var args = inner.Substring(i).Split(',').Select(p => p.Trim()).Where(p => p.Length > 0);
 
             string prefix = null, local = fullName;
             int colon = fullName.IndexOf(':');
@@ -412,83 +285,19 @@ namespace Xamarin.Forms.Xaml
             var ns = prefix == null ? element.GetDefaultNamespace().NamespaceName
                 : element.GetNamespaceOfPrefix(prefix)?.NamespaceName ?? throw Fail($"Undeclared xmlns prefix '{prefix}'", element);
 
-            if (IsX(ns))
-            {
-                var argument = args.Select(a => a.Contains('=') ? a.Substring(a.IndexOf('=') + 1).Trim() : a).FirstOrDefault();
-                switch (local)
-                {
-                    case "Null": return null;
-                    case "Type": return ResolveTypeName(argument, element, context);
-                    case "Reference": return context.Scope.TryGetValue(argument, out var named) ? named : throw Fail($"No x:Name {argument}", element);
-                    case "Static":
-                        int dot = argument.LastIndexOf('.');
-                        var owner = ResolveTypeName(argument.Substring(0, dot), element, context);
-                        var memberName = argument.Substring(dot + 1);
-                        var field = owner.GetField(memberName, BindingFlags.Public | BindingFlags.Static);
-                        if (field != null) return field.GetValue(null);
-                        var property = owner.GetProperty(memberName, BindingFlags.Public | BindingFlags.Static);
-                        if (property != null) return property.GetValue(null);
-                        throw Fail($"x:Static: no static member {argument}", element);
-                    default: throw Fail($"x:{local} is not supported", element);
-                }
-            }
-
             var type = ResolveType(ns, local + "Extension", context) ?? ResolveType(ns, local, context)
                 ?? throw Fail($"Markup extension {fullName} not found in xmlns {ns}", element);
             var extension = Activator.CreateInstance(type);
             foreach (var arg in args)
             {
-                int eq = TopLevelIndexOf(arg, '=');
+                int eq = arg.IndexOf('=');
                 var key = eq >= 0 ? arg.Substring(0, eq).Trim() : ContentPropertyName(type) ?? throw Fail($"{type.Name} takes no positional argument", element);
-                var valueText = eq >= 0 ? arg.Substring(eq + 1).Trim() : arg.Trim();
-                object value = valueText.StartsWith("{") ? EvalMarkup(valueText, element, context, extension, key) : Unquote(valueText);
-                SetMember(extension, key, value, element);
+                SetMember(extension, key, eq >= 0 ? arg.Substring(eq + 1).Trim() : arg, element);
             }
-            if (extension is IMarkupExtension markup)
-            {
-                object targetProperty = target == null ? null : (object)XamlValues.FindBindableProperty(target.GetType(), member) ?? XamlValues.FindProperty(target.GetType(), member);
-                return markup.ProvideValue(new XamlServiceProvider(target, targetProperty, context.Root));
-            }
-            return extension;
+            return extension is IMarkupExtension markup ? markup.ProvideValue(null) : extension;
         }
 
-        static string Unquote(string s) => s.Length >= 2 && (s[0] == '\'' && s[s.Length - 1] == '\'' || s[0] == '"' && s[s.Length - 1] == '"') ? s.Substring(1, s.Length - 2) : s;
-
-        static int TopLevelIndexOf(string s, char c)
-        {
-            int depth = 0;
-            for (int i = 0; i < s.Length; i++)
-            {
-                if (s[i] == '{') depth++;
-                else if (s[i] == '}') depth--;
-                else if (s[i] == c && depth == 0) return i;
-            }
-            return -1;
-        }
-
-        static List<string> SplitArguments(string s)
-        {
-            var parts = new List<string>();
-            int depth = 0, start = 0;
-            char quote = '\0';
-            for (int i = 0; i < s.Length; i++)
-            {
-                char c = s[i];
-                if (quote != '\0') { if (c == quote) quote = '\0'; continue; }
-                if (c == '\'' || c == '"') quote = c;
-                else if (c == '{') depth++;
-                else if (c == '}') depth--;
-                else if (c == ',' && depth == 0)
-                {
-                    parts.Add(s.Substring(start, i - start));
-                    start = i + 1;
-                }
-            }
-            parts.Add(s.Substring(start));
-            return parts.Select(p => p.Trim()).Where(p => p.Length > 0).ToList();
-        }
-
-        // "Thickness", "x:Boolean", "local:Foo"
+        // "Thickness", "x:Boolean"
         static Type ResolveTypeName(string name, XElement element, Context context)
         {
             name = name.Trim();
@@ -500,14 +309,14 @@ namespace Xamarin.Forms.Xaml
                 name = name.Substring(colon + 1);
             }
             else ns = element.GetDefaultNamespace().NamespaceName;
-            if (IsX(ns)) return XPrimitive(name) ?? throw Fail($"x:{name} is not supported", element);
+            if (ns == X2009) return name == "Boolean" ? typeof(bool) : throw Fail($"x:{name} is not supported", element);
             return ResolveType(ns, name, context) ?? throw Fail($"Type {name} not found in xmlns {ns}", element);
         }
 
-        // A type from an xmlns: the Forms namespace, or clr-namespace:NS[;assembly=A] / using:NS.
+        // A type from an xmlns: the Forms namespace, or clr-namespace:NS of the XAML's own assembly.
         static Type ResolveType(string ns, string name, Context context)
         {
-            if (ns == FormsNs || ns == "")
+            if (ns == FormsNs)
             {
                 lock (xamlByClass)
                 {
@@ -515,40 +324,14 @@ namespace Xamarin.Forms.Xaml
                     {
                         formsTypes = new Dictionary<string, Type>();
                         foreach (var t in typeof(Element).Assembly.GetExportedTypes())
-                            if (t.Namespace == "Xamarin.Forms" || t.Namespace == "Xamarin.Forms.Xaml")
-                            {
-                                var key = t.Name.Contains('`') ? t.Name.Substring(0, t.Name.IndexOf('`')) : t.Name;
-                                if (!formsTypes.ContainsKey(key)) formsTypes[key] = t;
-                            }
+                            if (t.Namespace == "Xamarin.Forms")
+                                formsTypes[t.Name] = t;
                     }
                     return formsTypes.TryGetValue(name, out var found) ? found : null;
                 }
             }
-            string clrNamespace = null, assemblyName = null;
-            if (ns.StartsWith("using:")) clrNamespace = ns.Substring(6);
-            else if (ns.StartsWith("clr-namespace:"))
-            {
-                foreach (var part in ns.Substring(14).Split(';'))
-                {
-                    if (part.StartsWith("assembly=")) assemblyName = part.Substring(9);
-                    else if (clrNamespace == null) clrNamespace = part;
-                }
-            }
-            if (clrNamespace == null) return null;
-            var candidates = new List<Assembly>();
-            if (assemblyName != null)
-            {
-                try { candidates.Add(Assembly.Load(new AssemblyName(assemblyName))); }
-                catch (Exception) { }
-            }
-            candidates.Add(context.Assembly);
-            candidates.AddRange(AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic));
-            foreach (var assembly in candidates)
-            {
-                var t = assembly.GetType(clrNamespace + "." + name, false);
-                if (t != null) return t;
-            }
-            return null;
+            if (!ns.StartsWith("clr-namespace:")) return null;
+            return context.Assembly.GetType(ns.Substring(14) + "." + name, false);
         }
     }
 }

@@ -1,8 +1,7 @@
 // Stands in for Xamarin.Forms' type converters (Xamarin.Forms.Core / .Xaml): how a XAML attribute string or a
 // bound value becomes a property value (Color names/hex, Thickness, LayoutOptions, GridLength, enums,
-// numbers, bool, ImageSource, NamedSize for FontSize, implicit operators, [TypeConverter]).
+// numbers, bool, NamedSize for FontSize, implicit operators such as ImageSource's).
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -34,21 +33,14 @@ namespace Xamarin.Forms.Xaml
         }
 
         // Converts value (a XAML string or a bound value) to type; throws FormatException/InvalidCastException/XamlParseException.
-        public static object ConvertTo(object value, Type type, string memberName = null, Type ownerType = null)
+        public static object ConvertTo(object value, Type type, string memberName = null)
         {
             if (type == null || type == typeof(object)) return value;
-            var underlying = Nullable.GetUnderlyingType(type);
             if (value == null)
-                return type.IsValueType && underlying == null ? Activator.CreateInstance(type) : null;
+                return type.IsValueType ? Activator.CreateInstance(type) : null;
             if (type.IsInstanceOfType(value)) return value;
-            underlying = underlying ?? type;
-            if (value is string s) return FromString(s, underlying, memberName, ownerType);
-            var op = FindImplicit(value.GetType(), underlying);
-            if (op != null) return op.Invoke(null, new[] { value });
-            if (underlying == typeof(string)) return Convert.ToString(value, CultureInfo.InvariantCulture);
-            if (underlying.IsEnum) return Enum.ToObject(underlying, value);
-            if (value is IConvertible && typeof(IConvertible).IsAssignableFrom(underlying))
-                return Convert.ChangeType(value, underlying, CultureInfo.InvariantCulture);
+            if (value is string s) return FromString(s, type, memberName);
+            if (type == typeof(string)) return Convert.ToString(value, CultureInfo.InvariantCulture);
             throw new InvalidCastException($"Cannot convert {value.GetType().FullName} to {type.FullName}");
         }
 
@@ -62,72 +54,42 @@ namespace Xamarin.Forms.Xaml
             return null;
         }
 
-        static object FromString(string s, Type type, string memberName, Type ownerType)
+        static object FromString(string s, Type type, string memberName)
         {
             var text = s.Trim();
             var inv = CultureInfo.InvariantCulture;
             if (type == typeof(string)) return s;
-            if (type.IsEnum) return Enum.Parse(type, text.Replace(" ", ""), true);
+            if (type.IsEnum) return Enum.Parse(type, text, true);
             if (type == typeof(bool)) return bool.Parse(text);
             if (type == typeof(double) && memberName == "FontSize" && !double.TryParse(text, NumberStyles.Float, inv, out _))
-                return Device.GetNamedSize((NamedSize)Enum.Parse(typeof(NamedSize), text, true), ownerType);
-            if (type.IsPrimitive || type == typeof(decimal)) return Convert.ChangeType(text, type, inv);
+                return Device.GetNamedSize((NamedSize)Enum.Parse(typeof(NamedSize), text, true), null);
+            if (type.IsPrimitive) return Convert.ChangeType(text, type, inv);
             if (type == typeof(Color)) return ParseColor(text);
             if (type == typeof(Thickness))
             {
-                var n = Numbers(text);
+                var n = text.Split(',').Select(p => double.Parse(p.Trim(), inv)).ToArray();
                 switch (n.Length)
                 {
                     case 1: return new Thickness(n[0]);
-                    case 2: return new Thickness(n[0], n[1]);
                     case 4: return new Thickness(n[0], n[1], n[2], n[3]);
                 }
             }
-            if (type == typeof(GridLength))
-            {
-                if (text.Equals("Auto", StringComparison.OrdinalIgnoreCase)) return GridLength.Auto;
-                if (text == "*") return GridLength.Star;
-                if (text.EndsWith("*")) return new GridLength(double.Parse(text.TrimEnd('*'), inv), GridUnitType.Star);
-                return new GridLength(double.Parse(text, inv));
-            }
+            if (type == typeof(GridLength) && text == "*") return GridLength.Star;
             if (type == typeof(LayoutOptions))
             {
-                var field = typeof(LayoutOptions).GetField(text.StartsWith("LayoutOptions.") ? text.Substring(14) : text, BindingFlags.Public | BindingFlags.Static);
+                var field = typeof(LayoutOptions).GetField(text, BindingFlags.Public | BindingFlags.Static);
                 if (field != null) return field.GetValue(null);
-            }
-            if (type == typeof(Point))
-            {
-                var n = Numbers(text);
-                if (n.Length == 2) return new Point(n[0], n[1]);
-            }
-            if (type == typeof(Uri)) return new Uri(text, UriKind.RelativeOrAbsolute);
-            if (type == typeof(TimeSpan)) return TimeSpan.Parse(text, inv);
-            if (type.IsAssignableFrom(typeof(List<string>))) return text.Split(',').Select(p => p.Trim()).ToList();
-
-            var converterAttribute = type.GetCustomAttribute<TypeConverterAttribute>();
-            if (converterAttribute != null)
-            {
-                var converterType = Type.GetType(converterAttribute.ConverterTypeName, true);
-                return ((TypeConverter)Activator.CreateInstance(converterType)).ConvertFromInvariantString(text);
             }
             var op = FindImplicit(typeof(string), type);
             if (op != null) return op.Invoke(null, new object[] { s });
             throw new XamlParseException($"Cannot convert \"{s}\" into {type.FullName}");
         }
 
-        static double[] Numbers(string text)
-        {
-            var parts = text.Contains(",") ? text.Split(',') : text.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
-            return parts.Select(p => double.Parse(p.Trim(), CultureInfo.InvariantCulture)).ToArray();
-        }
-
         static Color ParseColor(string text)
         {
             if (text.StartsWith("#")) return Color.FromHex(text);
-            var name = text.StartsWith("Color.") ? text.Substring(6) : text;
-            if (name.Equals("Default", StringComparison.OrdinalIgnoreCase)) return Color.Default;
             var field = typeof(Color).GetFields(BindingFlags.Public | BindingFlags.Static)
-                .FirstOrDefault(f => f.FieldType == typeof(Color) && f.Name.Equals(name, StringComparison.OrdinalIgnoreCase));
+                .FirstOrDefault(f => f.FieldType == typeof(Color) && f.Name.Equals(text, StringComparison.OrdinalIgnoreCase));
             if (field != null) return (Color)field.GetValue(null);
             throw new XamlParseException($"Cannot convert \"{text}\" into Xamarin.Forms.Color");
         }
