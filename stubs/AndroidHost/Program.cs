@@ -5,7 +5,7 @@
 //   type <x:Name or caption> <text>
 //   select <x:Name> <row>         list row
 //   menu <x:Name> <row> <item>    a list row's context action
-//   back                          the back button
+//   back                          the back button (cancels an open alert)
 //   wait <seconds>                let the phone run
 using System;
 using System.Collections.Concurrent;
@@ -143,16 +143,21 @@ namespace AndroidHost
             var words = line.Split(' ', 2);
             var rest = words.Length > 1 ? words[1] : "";
             var page = Current;
+            // An open alert is modal: only its buttons can be tapped, and back cancels it.
+            var alert = alerts.LastOrDefault();
+            if (alert != null && words[0] != "wait")
+            {
+                if (words[0] == "back" || (words[0] == "tap" && (rest == alert.Accept || rest == alert.Cancel)))
+                {
+                    alerts.Remove(alert);
+                    alert.SetResult(words[0] == "tap" && rest == alert.Accept);
+                    return;
+                }
+                throw new InvalidOperationException("an alert is open: " + alert.Title + " | " + alert.Message);
+            }
             switch (words[0])
             {
                 case "tap":
-                    var alert = alerts.LastOrDefault();
-                    if (alert != null && (rest == alert.Accept || rest == alert.Cancel))
-                    {
-                        alerts.Remove(alert);
-                        alert.SetResult(rest == alert.Accept);
-                        return;
-                    }
                     var toolbarItem = page.ToolbarItems.FirstOrDefault(t => t.Text == rest || t.Name == rest);
                     if (toolbarItem != null)
                     {

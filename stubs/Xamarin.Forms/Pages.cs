@@ -178,7 +178,19 @@ namespace Xamarin.Forms
         public IReadOnlyList<Page> NavigationStack => NavPage?.Stack ?? (owner is Page p ? new[] { p } : new Page[0]);
         public IReadOnlyList<Page> ModalStack => Application.Current?.ModalPages ?? new Page[0];
 
-        public Task<Page> PopAsync() => RequireNavPage.PopAsync();
+        // A page taken off its NavigationPage keeps a navigation of its own with nothing on it: popping does
+        // nothing. Only a page shown with no NavigationPage at all has none.
+        bool Shown
+        {
+            get
+            {
+                var e = owner;
+                while (e.Parent != null) e = e.Parent;
+                return e is Application;
+            }
+        }
+
+        public Task<Page> PopAsync() => NavPage == null && !Shown ? Task.FromResult<Page>(null) : RequireNavPage.PopAsync();
         public Task<Page> PopModalAsync() => App.PopModal();
         public Task PushAsync(Page page) => RequireNavPage.PushAsync(page);
         public void RemovePage(Page page) => RequireNavPage.RemovePage(page);

@@ -40,9 +40,10 @@ namespace Humid.Tests
         public void CheckOfTheRegisteredSensorsSavesThemAndCompletes()
         {
             var phone = RoofWithTwoSensors(Dry, Wet, "tag E2801160600002084F8D1C2D -60 8000");
-            var output = phone.Run("tap Roof management", "select roofs 0", "tap Checks", "tap New check", "wait 3", "tap Check sensors", "wait 2", "back", "tap Back");
+            var output = phone.Run("tap Roof management", "select roofs 0", "tap Checks", "tap New check", "wait 3", "tap Check sensors", "wait 2", "tap Back", "back", "back");
 
-            Assert.Contains("alert: Check completed | All registered sensors have been read. [] [Back]", output);
+            Assert.Contains("== Locate ==\n  E2801160600002084F8D1C2B\n  58 %\n  alert: Check completed | All registered sensors have been read. [] [Back]", output);
+            Assert.DoesNotContain("uncaught", output);
             Assert.Contains(" / Halle A | 2 / 2 (registered / checked)\n", output.Substring(output.LastIndexOf("== Checks ==")));
             var saved = phone.Database(Checked).Table<SensorChecked>().ToList();
             Assert.Equal(new[] { ("E2801160600002084F8D1C2A", false), ("E2801160600002084F8D1C2B", true) }, saved.Select(s => (s.EpcString, s.Wet)).OrderBy(s => s));

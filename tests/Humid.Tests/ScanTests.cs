@@ -16,7 +16,7 @@ namespace Humid.Tests
 
             var stopped = output.Substring(output.IndexOf("> tap Stop"));
             Assert.Contains("  Total\n  2 sensors found, 2 read\n  Dry\n  1\n  Wet\n  1\n", stopped);
-            Assert.Contains("Nass:   1", stopped.Substring(stopped.IndexOf("> tap Share report")));
+            Assert.Contains("Gesamt: 2\nNass:   1", stopped.Substring(stopped.IndexOf("> tap Share report")));
         }
 
         [Fact]

@@ -104,7 +104,7 @@ namespace com.humid
         private async void Share_Activated(object sender, EventArgs e)
         {
             ShareMessage message = new ShareMessage();
-            message.Text = "Hum-Id Bericht " + DateTime.Now.ToLongDateString() + ":\nGesamt: " + DryList.Count + "\nNass:   " + WetList.Count;
+            message.Text = "Hum-Id Bericht " + DateTime.Now.ToLongDateString() + ":\nGesamt: " + (DryList.Count + WetList.Count) + "\nNass:   " + WetList.Count;
             message.Title = "Hum-Id Bericht";
             await CrossShare.Current.Share(message, null);
         }
