@@ -47,9 +47,16 @@ namespace com.humid
             {
                 Console.WriteLine(e);
             }
-            if (!locator.IsListening)
+            try
             {
-                await locator.StartListeningAsync(TimeSpan.FromSeconds(3), 0, true);
+                if (!locator.IsListening)
+                {
+                    await locator.StartListeningAsync(TimeSpan.FromSeconds(3), 0, true);
+                }
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine(e);
             }
         }
 
