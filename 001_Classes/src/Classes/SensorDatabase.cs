@@ -47,6 +47,8 @@ namespace com.humid
             }
             else
             {
+                if (item.ID == 0)
+                    item.ID = exists[0].ID;
                 var baseResult = await database.UpdateAsync(item);
                 return baseResult;
             }
