@@ -70,6 +70,10 @@ namespace com.humid
             // load Location from DB
 
             Location location = await App.DatabaseLocations.GetItemAsync(locationId);
+            if (location == null)
+            {
+                return;
+            }
             data.Name = location.Name;
 
             data.Header = LanguageResources.AppResources.LocationPageHeader + " " + location.Name;
@@ -83,6 +87,10 @@ namespace com.humid
             tagstore.GPSlocatedTags.Clear();
             if (arealist != null)
             {
+                if (App.CurrentMode != 4)
+                {
+                    tags.clearTags();
+                }
                 if (App.CurrentMode != 4 && App.CurrentMode != 5)
                 {
                     data.SensorCount = arealist.Count;
@@ -196,7 +204,8 @@ namespace com.humid
 
 
                 int returnValue = await App.DatabaseLocations.SaveItemAsync(location);
-                location.ID = returnValue;
+                data.Id = location.ID;
+                App.CurrentLocation = location.ID;
 
             await App.DatabaseLocations.GetAllItems();
                 System.Console.WriteLine("Anzahl Locations:" + returnValue.ToString());
