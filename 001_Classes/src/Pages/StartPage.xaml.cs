@@ -23,9 +23,16 @@ namespace com.humid
 
         public async void Aktuallisieren_Clicked(object sender, EventArgs e)
         {
-            var position = await data.locator.GetPositionAsync(TimeSpan.FromSeconds(10), null, true);
+            try
+            {
+                var position = await data.locator.GetPositionAsync(TimeSpan.FromSeconds(10), null, true);
 
-            updateGPSPosition(position);
+                updateGPSPosition(position);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex);
+            }
         }
 
         public void updateGPSPosition(Position position)
@@ -79,9 +86,16 @@ namespace com.humid
 		{
 			data.SensorDataActive = !data.SensorDataActive;
 
-            var position = await data.locator.GetPositionAsync(TimeSpan.FromSeconds(10), null, true);
+            try
+            {
+                var position = await data.locator.GetPositionAsync(TimeSpan.FromSeconds(10), null, true);
 
-            updateGPSPosition(position);
+                updateGPSPosition(position);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex);
+            }
 
             if (data.SensorDataActive) 
 			{
