@@ -33,6 +33,7 @@ namespace Humid.Tests
 
             Assert.Contains("  Sensors\n  2\n  [Record more sensors]\n", output.Substring(output.LastIndexOf("== Roof ==")));
             Assert.All(phone.Database("SensorSQLite.db3").Table<Sensor>().ToList(), s => Assert.Equal(("52.5", "13.5", 1), (s.Lat, s.Lon, s.LocationID)));
+            Assert.Equal(new[] { -70.0, -60.0 }, phone.Database("SensorSQLite.db3").Table<Sensor>().ToList().Select(s => s.Rssi).OrderBy(r => r));
             Assert.Equal(2, phone.Database("SensorGPSLocationSQLite.db3").Table<SensorGPSLocation>().Count(s => s.Lat == "52.5" && s.Accuracy == "5"));
         }
 

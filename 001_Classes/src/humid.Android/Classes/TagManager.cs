@@ -155,7 +155,17 @@ namespace com.humid
                     
                     if (isRegisteredForThisLocation)
 					{
-						tags.Add(tag);
+						lock (tags)
+						{
+							for (int i = 0; i < tags.Count; i++)
+							{
+								if (tags[i].EpcString == tag.EpcString)
+								{
+									return;
+								}
+							}
+							tags.Add(tag);
+						}
 
 						App.storeMessage("Neuer Sensor gefunden. Sensornummer: " + tags.Count);
 						await Task.Run(() => ReadHumidityFlags());
@@ -250,7 +260,7 @@ namespace com.humid
                             tempmeassurement.Lat = tag.LatAverage2.ToString();
                             tempmeassurement.LocationID = App.CurrentLocation;
                             tempmeassurement.Lon = tag.LonAverage2.ToString();
-                            tempmeassurement.Rssi = tag.AccuracyAverage2;
+                            tempmeassurement.Rssi = tag.Rssi;
                             tempmeassurement.wet = tag.wetness;
                             tempmeassurement.ID = 0;
 
@@ -297,7 +307,7 @@ namespace com.humid
                             tempmeassurement.Lat = tag.LatAverage2.ToString();
                             tempmeassurement.LocationID = App.CurrentLocation;
                             tempmeassurement.Lon = tag.LonAverage2.ToString();
-                            tempmeassurement.Rssi = tag.AccuracyAverage2;
+                            tempmeassurement.Rssi = tag.Rssi;
                             tempmeassurement.wet = tag.wetness;
                             tempmeassurement.ID = 0;
 
