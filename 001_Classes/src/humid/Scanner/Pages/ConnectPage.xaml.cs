@@ -37,8 +37,10 @@ public partial class ConnectPage : ContentPage, IRfidConnectionListener {
         IConnection connection = DependencyService.Get<IConnection>();
         TimerCallback timerDelegate = new TimerCallback(TimerCallback);
         Timer = new System.Threading.Timer(timerDelegate, this, 1000, 1000);
-        if(connection.IsBluetoothOn())
+        if(connection.IsBluetoothOn()) {
+            btOn = true;
             SetMobileBT(true);
+        }
         if (connection.IsConnected)
             SetScannerConnection(true);
 
@@ -110,7 +112,7 @@ public partial class ConnectPage : ContentPage, IRfidConnectionListener {
             if (!connection.IsConnected) {
                 connection.ScanForDeviceAndConnect();
             } else {
-                connection.Disconnect();
+                SetScannerConnection(true);
             }         
         } else {
             Phone.LeftIcon = ImageSource.FromFile("smartphone_off");
@@ -200,7 +202,7 @@ public partial class ConnectPage : ContentPage, IRfidConnectionListener {
     public void OnDisconnected() {
         IConnection connection = DependencyService.Get<IConnection>();
         connection.Connect();
-        SetScannerConnection(true);
+        SetScannerConnection(false);
     }
 
     public void OnLocated(int scaledRssi) {
