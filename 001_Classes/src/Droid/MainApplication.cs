@@ -9,7 +9,7 @@ namespace com.humid.Droid
 {
 	public class MainApplication : Android.App.Application, Android.App.Application.IActivityLifecycleCallbacks
 	{
-		public MainApplication(IntPtr handle, JniHandleOwnership transer) : base(handle, transer) 
+		public MainApplication(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) 
 		{
 
 		}

@@ -39,8 +39,8 @@ namespace com.humid
             }
           
             
-            Location cripsCurrentLocation = await App.DatabaseLocations.GetItemAsync(App.CurrentLocation);
-            string locationName = cripsCurrentLocation.Name;
+            Location currentLocation = await App.DatabaseLocations.GetItemAsync(App.CurrentLocation);
+            string locationName = currentLocation.Name;
             LocalChecks.Clear();
             List<Check> allDataPoints = await App.DatabaseCheck.GetAllItemsByLocationSortedByIdDesc(App.CurrentLocation);
 			
