@@ -36,10 +36,10 @@ namespace com.humid.Droid
 
         public void RequestPermissions()
         {
-            if (ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.AccessCoarseLocation) != (Android.Content.PM.Permission)Android.Content.PM.Permission.Granted ||
-           ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.AccessFineLocation) != (Android.Content.PM.Permission)Android.Content.PM.Permission.Granted ||
-           ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.ReadExternalStorage) != (Android.Content.PM.Permission)Android.Content.PM.Permission.Granted ||
-           ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.WriteExternalStorage) != (Android.Content.PM.Permission)Android.Content.PM.Permission.Granted)
+            if (ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.AccessCoarseLocation) != Android.Content.PM.Permission.Granted ||
+           ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.AccessFineLocation) != Android.Content.PM.Permission.Granted ||
+           ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.ReadExternalStorage) != Android.Content.PM.Permission.Granted ||
+           ContextCompat.CheckSelfPermission(this, Android.Manifest.Permission.WriteExternalStorage) != Android.Content.PM.Permission.Granted)
             {
                 if (ActivityCompat.ShouldShowRequestPermissionRationale(this, Android.Manifest.Permission.AccessCoarseLocation) ||
                     ActivityCompat.ShouldShowRequestPermissionRationale(this, Android.Manifest.Permission.AccessFineLocation) ||

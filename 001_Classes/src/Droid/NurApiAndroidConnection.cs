@@ -78,7 +78,7 @@ namespace com.humid.Droid.Api
         {
             public void RunOnUiThread(Java.Lang.IRunnable p0)
             {
-                ((Activity)MainActivity.CurrentInstance).RunOnUiThread(p0);
+                MainActivity.CurrentInstance.RunOnUiThread(p0);
             }
         }
         private class NurApiListener : Java.Lang.Object, INurApiListener
@@ -135,7 +135,7 @@ namespace com.humid.Droid.Api
                 }
 
                 MainActivity.CurrentConnection.IsConnected = true;
-                ((Activity)MainActivity.CurrentInstance).RunOnUiThread(new Action(() => {
+                MainActivity.CurrentInstance.RunOnUiThread(new Action(() => {
                     MainActivity.CurrentConnection.Listener.OnConnected("android device");
                 }));
             }
@@ -231,7 +231,7 @@ namespace com.humid.Droid.Api
                 Console.WriteLine("IOChangeEvent");
                 if (MainActivity.CurrentConnection.Listener != null)
                 {
-                    ((Activity)MainActivity.CurrentInstance).RunOnUiThread(new System.Action(() =>
+                    MainActivity.CurrentInstance.RunOnUiThread(new System.Action(() =>
                     {
                         MainActivity.CurrentConnection.Listener.OnTriggerPulled();
                     }));
@@ -265,7 +265,7 @@ namespace com.humid.Droid.Api
 
             public void TraceTagEvent(NurEventTraceTag traceEvent)
             {
-                ((Activity)MainActivity.CurrentInstance).RunOnUiThread(new System.Action(() => {
+                MainActivity.CurrentInstance.RunOnUiThread(new System.Action(() => {
                     MainActivity.CurrentConnection.Listener.OnLocated(traceEvent.ScaledRssi);
                 }));
             }

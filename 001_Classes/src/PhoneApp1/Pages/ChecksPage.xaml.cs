@@ -85,7 +85,7 @@ namespace com.humid
 				numberSensorsCheckedThisLocation = resultSensorsWithoutDuplicates.Count;
                 }
 
-                Check check = (Check)allDataPoints[i];
+                Check check = allDataPoints[i];
                 LocalCheck checkItem = new LocalCheck();
 
                 checkItem.Id = check.ID;

@@ -197,7 +197,7 @@ namespace com.humid
 
         static string Translate(string key)
         {
-            return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+            return (string)new TranslateExtension { Text = key }.ProvideValue(null);
         }
 
         static void AddFullSize(RelativeLayout parent, View view)
