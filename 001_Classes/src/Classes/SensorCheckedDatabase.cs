@@ -40,13 +40,11 @@ namespace com.humid
 
             if (item.ID != 0)
             {
-                var retVal = await database.UpdateAsync(item);
-                return retVal;
+                return await database.UpdateAsync(item);
             }
             else
             {
-                var retVal = await database.InsertAsync(item);
-                return retVal;
+                return await database.InsertAsync(item);
             }
 
 

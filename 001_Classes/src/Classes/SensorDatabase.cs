@@ -37,20 +37,17 @@ namespace com.humid
 
             if ( exists == null )
             {
-                var baseResult = await database.InsertAsync(item);
-                return baseResult;
+                return await database.InsertAsync(item);
             }
             else if ( exists.Count == 0 )
             {
-                var baseResult = await database.InsertAsync(item);
-                return baseResult;
+                return await database.InsertAsync(item);
             }
             else
             {
                 if (item.ID == 0)
                     item.ID = exists[0].ID;
-                var baseResult = await database.UpdateAsync(item);
-                return baseResult;
+                return await database.UpdateAsync(item);
             }
         }
 

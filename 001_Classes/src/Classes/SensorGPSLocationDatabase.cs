@@ -49,13 +49,11 @@ namespace com.humid
             }
             if (saveItem.ID != 0)
             {
-                var baseResult = await database.UpdateAsync(saveItem);
-                return baseResult;
+                return await database.UpdateAsync(saveItem);
             }
             else
             {
-                var baseResult = await database.InsertAsync(saveItem);
-                return baseResult;
+                return await database.InsertAsync(saveItem);
             }
 
 

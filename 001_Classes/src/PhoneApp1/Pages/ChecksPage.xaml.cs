@@ -30,7 +30,6 @@ namespace com.humid
         {
           
             TagStore tagStore = TagStore.GetInstance();
-            TagManager manager = TagManager.GetInstance();
             int numberOfSensorsForThisLocation = tagStore.GPSlocatedTags.Count;
 
             if ((App.CurrentMode == 4)||(App.CurrentMode == 5))

@@ -54,7 +54,6 @@ namespace com.humid
 
         public void updateGPSPosition(Position position)
         {
-            TagManager tagManager = TagManager.GetInstance();
             lat = position.Latitude;
             lon = position.Longitude;
             latString = "Lat: " + position.Latitude.ToString() + "time: " + position.Timestamp.ToString();
