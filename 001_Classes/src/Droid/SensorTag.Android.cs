@@ -38,7 +38,7 @@ namespace com.humid.Droid.Api
         protected override void ReadHumidityFlag()
         {
             
-            byte[] row = MainActivity.CurrentConnection.NurApi.ReadTagByEpc(this.Epc, this.Epc.Length, 1, 32, 2);
+            byte[] row = MainActivity.CurrentConnection.NurApi.ReadTagByEpc(this.Epc, this.Epc.Length, humidityFlagBank, humidityFlagAddress, humidityFlagSize);
             this.SetConfigWord(row);
 
         }
