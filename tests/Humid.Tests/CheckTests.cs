@@ -32,8 +32,9 @@ namespace Humid.Tests
             var output = phone.Run("tap Roof management", "select roofs 0", "tap Record sensors", "wait 3", "tap Record sensors", "wait 2", "tap Stop");
 
             Assert.Contains("  Sensors\n  2\n  [Record more sensors]\n", output.Substring(output.LastIndexOf("== Roof ==")));
-            Assert.All(phone.Database("SensorSQLite.db3").Table<Sensor>().ToList(), s => Assert.Equal(("52.5", "13.5", 1), (s.Lat, s.Lon, s.LocationID)));
-            Assert.Equal(new[] { -70.0, -60.0 }, phone.Database("SensorSQLite.db3").Table<Sensor>().ToList().Select(s => s.Rssi).OrderBy(r => r));
+            var sensors = phone.Database("SensorSQLite.db3").Table<Sensor>().ToList();
+            Assert.All(sensors, s => Assert.Equal(("52.5", "13.5", 1), (s.Lat, s.Lon, s.LocationID)));
+            Assert.Equal(new[] { -70.0, -60.0 }, sensors.Select(s => s.Rssi).OrderBy(r => r));
             Assert.Equal(2, phone.Database("SensorGPSLocationSQLite.db3").Table<SensorGPSLocation>().Count(s => s.Lat == "52.5" && s.Accuracy == "5"));
         }
 

@@ -157,12 +157,9 @@ namespace com.humid
 					{
 						lock (tags)
 						{
-							for (int i = 0; i < tags.Count; i++)
+							if (IsKnown(tag))
 							{
-								if (tags[i].EpcString == tag.EpcString)
-								{
-									return;
-								}
+								return;
 							}
 							tags.Add(tag);
 						}
