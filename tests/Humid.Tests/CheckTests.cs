@@ -63,6 +63,9 @@ namespace Humid.Tests
             var pdf = Path.Combine(phone.Data, "sdcard/Report_2026-12-1.pdf");
             Assert.Contains("share file: " + pdf, output);
             Assert.True(new FileInfo(pdf).Length > 0);
+
+            var nameOnly = WithCheck(new Phone().Store("LocationsSQLite.db3", new Location { Name = "Halle B" }));
+            Assert.Contains("share file: ", nameOnly.Run("tap Roof management", "select roofs 0", "tap Checks", "select checks 0", "tap Report", "tap Send report"));
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System.IO;
+using com.humid;
 using Xunit;
 
 namespace Humid.Tests
@@ -11,12 +12,13 @@ namespace Humid.Tests
         [Fact]
         public void QuickScanCountsDryAndWetAndSharesTheSummary()
         {
-            var output = new Phone("bluetooth on", Dry, Wet).Run(
-                "tap Quick scan", "wait 3", "tap Quick scan", "wait 2", "back", "tap Stop", "tap Share report");
+            var phone = new Phone("bluetooth on", Dry, Wet);
+            var output = phone.Run("tap Quick scan", "wait 3", "tap Quick scan", "wait 2", "back", "tap Stop", "tap Share report");
 
             var stopped = output.Substring(output.IndexOf("> tap Stop"));
             Assert.Contains("  Total\n  2 sensors found, 2 read\n  Dry\n  1\n  Wet\n  1\n", stopped);
             Assert.Contains("Gesamt: 2\nNass:   1", stopped.Substring(stopped.IndexOf("> tap Share report")));
+            Assert.Empty(phone.Database("SensorSQLite.db3").Table<Sensor>().ToList());
         }
 
         [Fact]

@@ -13,7 +13,7 @@ namespace Humid.Tests
         class Tag : SensorTag
         {
             readonly string epc;
-            readonly byte[] word;
+            public byte[] word;
 
             public Tag(string epc, byte[] word)
             {
@@ -46,6 +46,15 @@ namespace Humid.Tests
             System.Threading.Thread.Sleep(300);
 
             Assert.Equal((2, 2, 1, 1), (manager.Count, manager.CountRead, manager.CountWet, manager.CountDry));
+
+            var late = new Tag("D4", null);
+            manager.AddTag(late);
+            InProcess.Until(() => late.ReadAttempts == 1);
+            late.word = new byte[] { 0x80, 0 };
+            manager.AddTag(new Tag("D4", null));
+            InProcess.Until(() => late.hasReadHumidity);
+            System.Threading.Thread.Sleep(300);
+            Assert.Equal((3, 3, 2), (manager.Count, manager.CountRead, manager.CountWet));
         }
 
         [Fact]

@@ -25,5 +25,6 @@ namespace com.humid
         public double GPSHeading { get; set; }
         public double CompassHeading { get; set; }
         public bool IsLocation { get; set; }
+        public bool Done { get; set; }
     }
 }

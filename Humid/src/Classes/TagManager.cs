@@ -281,7 +281,7 @@ namespace com.humid
                         await Task.Run(() => ReadHumidityFlags());
                     }
 
-                    if (App.CurrentMode != 5)
+                    if (App.CurrentMode != 5 && App.CurrentMode != 3)
                     {
                         List<Sensor> test = await App.DatabaseSensor.GetAllItemsForLocation(App.CurrentLocation);
                         bool found = false;
@@ -332,6 +332,11 @@ namespace com.humid
                             return;
                         }
 
+                        if (tags[currentTagLoc].hasReadHumidity)
+                        {
+                            tag.hasReadHumidity = true;
+                            tag.SetWetness(tags[currentTagLoc].IsWet);
+                        }
                         tags[currentTagLoc] = tag;
                     }
                     

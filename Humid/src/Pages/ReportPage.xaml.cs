@@ -98,16 +98,16 @@ namespace com.humid
 					page.DrawText(data.ProjectName, startColumnText, startRowText + 2 * rowIncrementBigger, textPaint);
 
 					page.DrawText(text.GetText("CustomerNumber"), 100, startRowText + 3 * rowIncrementBigger, textPaint);
-					page.DrawText(data.ProjectCustomer, startColumnText, startRowText + 3 * rowIncrementBigger, textPaint);
+					page.DrawText(data.ProjectCustomer ?? "", startColumnText, startRowText + 3 * rowIncrementBigger, textPaint);
 
 					page.DrawText(text.GetText("StreetAndNumber"), 100, startRowText + 4 * rowIncrementBigger, textPaint);
-					page.DrawText(data.ProjectStreet, startColumnText, startRowText + 4 * rowIncrementBigger, textPaint);
+					page.DrawText(data.ProjectStreet ?? "", startColumnText, startRowText + 4 * rowIncrementBigger, textPaint);
 
 					page.DrawText(text.GetText("ZipAndCity"), 100, startRowText + 5 * rowIncrementBigger, textPaint);
-					page.DrawText(data.ProjectCity, startColumnText, startRowText + 5 * rowIncrementBigger, textPaint);
+					page.DrawText(data.ProjectCity ?? "", startColumnText, startRowText + 5 * rowIncrementBigger, textPaint);
 
 					page.DrawText(text.GetText("SqM"), 100, startRowText + 6 * rowIncrementBigger, textPaint);
-					page.DrawText(data.ProjectSquareMeters, startColumnText, startRowText + 6 * rowIncrementBigger, textPaint);
+					page.DrawText(data.ProjectSquareMeters ?? "", startColumnText, startRowText + 6 * rowIncrementBigger, textPaint);
 
 					page.DrawText(text.GetText("ResultControl"), 100, startRowText + 10.5f * rowIncrementBigger, captionPaint);
 					page.DrawLine(new SkiaSharp.SKPoint(100, startRowText + 11 * rowIncrementBigger), new SkiaSharp.SKPoint(740, startRowText + 11 * rowIncrementBigger), captionPaint);
